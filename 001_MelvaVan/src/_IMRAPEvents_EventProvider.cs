@@ -1,0 +1,138 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+using MelvaVan;
+
+namespace MelvaVan
+{
+	/// <summary>
+	///    Handles adding and removing _IMRAPEvents_onErrorEventHandler OLE event handlers.
+	///    _IMRAPEvents_SinkHelper is responsible for maintaining the OLE connection point and
+	///    mapping into multi-cast events.
+	/// </summary>
+	internal sealed partial class _IMRAPEvents_EventProvider : _IMRAPEvents_Event, IDisposable
+	{
+		/// <summary>
+		/// Connection point container of the event source.
+		/// </summary>
+		System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
+		/// <summary>
+		/// Maintains _IMRAPEvents_SinkHelper list.
+		/// </summary>
+		System.Collections.ArrayList m_aEventSinkHelpers;
+		
+		/// <summary>
+		/// Cached connection point. Used to get at the cookie value during Unadvise.
+		/// </summary>
+		System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;			
+		
+		/// <summary>
+		///   Initializes the cached connection point.
+		/// </summary>
+		private void Init()
+		{
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
+			// These 16 bytes form the ID of the event interface whose connection point is looked
+			// up here.
+			System.Guid eventsIID = new System.Guid( new byte[] { 0x4d, 0x1a, 0x88, 0x8d, 0xd6, 0xf6, 0xe8, 0x44, 0xa1, 0x60, 0x57, 0x71, 0xa9, 0x43, 0x2c, 0xef } );
+			
+			// If the lookup throws, m_ConnectionPoint stays null and the next add tries the lookup
+			// again.
+			m_ConnectionPointContainer.FindConnectionPoint(ref eventsIID, out tmpConnectionPoint);
+			m_ConnectionPoint = tmpConnectionPoint;
+			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}		
+		
+		/// <summary>
+		///		 Add a OnErrorEventHandler to the list of OLE events to pass to the connections point.
+		/// </summary>
+		public void add_onError(_IMRAPEvents_onErrorEventHandler handler)
+		{
+			lock (this)
+			{   
+				if (m_ConnectionPoint == null) 
+				{                
+					Init();                
+				}
+				
+				// Each add gets its own sink and cookie, so a handler added twice needs two
+				// removes.
+				_IMRAPEvents_SinkHelper eventSink = new _IMRAPEvents_SinkHelper();
+				int cookie;
+
+				m_ConnectionPoint.Advise(eventSink, out cookie);
+                eventSink.m_dwCookie = cookie;
+				eventSink.m_onErrorDelegate = handler;
+				m_aEventSinkHelpers.Add(eventSink);
+			}
+		}
+		
+		/// <summary>
+		///		 Remove a OnErrorEventHandler from the list of OLE events to pass to the connections point.
+		/// </summary>
+		public void remove_onError(_IMRAPEvents_onErrorEventHandler handler)
+		{			
+			lock(this)
+			{
+				// If m_aEventSinkHelpers is null then we don`t have any event receivers so there
+				//  is nothing to do here.
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					
+					for (int i = 0; i < count; i++)
+					{
+						_IMRAPEvents_SinkHelper eventSink = (_IMRAPEvents_SinkHelper)m_aEventSinkHelpers[i];
+						
+						// Delegate equality compares target and method, so a newly built but equal
+						// delegate still matches; only the first match is removed.
+						if (eventSink.m_onErrorDelegate != null && eventSink.m_onErrorDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+							
+							// If there are no delegates then release the connection point and null
+							// everything out
+							
+							if (count <= 1) 
+							{							
+								// count was taken before RemoveAt, so 1 means the list is now
+								// empty; with 2 sinks count is 2 and the connection point is kept.
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							
+							// We`re done so return out of here.
+							return;                 
+						} // end if eventSink.m_onErrorDelegate != null
+						
+					} // end for eventSink
+				} // end if
+			} // end lock(this)
+		} // end remove_onError		
+		
+		/// <summary>
+		/// Class constructor which stores the connection point container of the
+		/// COM event source.
+		/// </summary>
+		public _IMRAPEvents_EventProvider(object pCP)
+		{
+			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pCP;
+		}
+
+		/// <summary>
+		/// Destroys object subscribed to the OLE event by calling into the OLE event
+		/// provider public Dispose method which internally calls the object's Finalize
+		/// method.
+		/// </summary>
+		public void Dispose()
+		{			
+			this.Finalize();
+			// Suppressing after the explicit call keeps the runtime from finalizing this object a
+			// second time.
+			System.GC.SuppressFinalize(this);
+		}
+	}
+}

@@ -1,0 +1,82 @@
+namespace MelvaVan {
+    using System;
+    using System.Collections;
+    using System.Runtime.InteropServices.ComTypes;
+
+    internal sealed partial class _IMREREvents_EventProvider : _IMREREvents_Event, IDisposable {
+
+        private IConnectionPointContainer m_ConnectionPointContainer;
+
+        private ArrayList m_aEventSinkHelpers;
+
+        private IConnectionPoint m_ConnectionPoint;
+
+        /// <summary>
+        /// Finds the connection point by this interface's IID on first use. A failed lookup throws
+        /// and leaves both fields null.
+        /// </summary>
+        private void Init() {
+            IConnectionPoint pCP = null;
+            Guid g = new Guid(0xde0f0fd3, 0xe2c5, 0x47c4, 0xa4, 0x70, 0xe5, 0x29, 0x65, 0x0b, 0x20, 0xf7);
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
+            m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        public void add_onError(_IMREREvents_onErrorEventHandler handler) {
+            lock (this) {
+                if ((m_ConnectionPoint == null)) {
+                    Init();
+                }
+                _IMREREvents_SinkHelper helper = new _IMREREvents_SinkHelper();
+                int cookie = 0;
+                // Advise runs before the helper is stored, so a failed Advise records nothing.
+                // Adding one handler twice gives two subscriptions.
+                m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_onErrorDelegate = handler;
+                m_aEventSinkHelpers.Add(((object)(helper)));
+            }
+        }
+
+        public void remove_onError(_IMREREvents_onErrorEventHandler handler) {
+            lock (this) {
+                if ((m_aEventSinkHelpers != null)) {
+                    int cnt = m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < cnt); i = (i + 1)) {
+                        _IMREREvents_SinkHelper helper = ((_IMREREvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                        if (((helper.m_onErrorDelegate != null) 
+                                    && helper.m_onErrorDelegate.Equals(handler))) {
+                            m_aEventSinkHelpers.RemoveAt(i);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            // RemoveAt shifted the list, so stop at the first match. Only removing
+                            // the last subscription releases the point and nulls the list. The
+                            // next add then looks it up again.
+                            if ((cnt > 1)) {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Only casts here. The lookup waits until the first add.
+        /// </summary>
+        public _IMREREvents_EventProvider(System.Object pContainer) {
+            m_ConnectionPointContainer = ((IConnectionPointContainer)(pContainer));
+        }
+
+        // Dispose implementation from IDisposable
+        public void Dispose() {
+            // Runs the finalizer cleanup now and stops the GC from running it a second time.
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace MelvaVan
+{
+
+	#pragma warning disable 1591
+
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+	public sealed class _IMRHEEvents_SinkHelper : _IMRHEEvents
+	{
+		public _IMRHEEvents_onErrorEventHandler m_onErrorDelegate;
+
+		public int m_dwCookie;
+
+		/// <summary>
+		/// Passes the four codes and the message to the handler in the order received, unchanged.
+		/// </summary>
+		public void onError(int a, int b, int c, int d, string e)
+		{
+			if (m_onErrorDelegate != null)
+			{
+				m_onErrorDelegate(a, b, c, d, e);
+				return;
+			}
+		}
+		/// <summary>
+		/// Internal, so only code in this assembly can create the sink; it begins with no cookie
+		/// and no handler.
+		/// </summary>
+		internal _IMRHEEvents_SinkHelper()
+		{
+			m_dwCookie = (0);
+			m_onErrorDelegate = null;
+		}
+	}
+
+	#pragma warning restore 1591
+}

@@ -1,0 +1,33 @@
+using System.Runtime.InteropServices;
+using ADODB;
+
+namespace MelvaVan
+{
+	/// <summary>
+	/// Receives onError calls from the COM event source and forwards them unchanged to the attached
+	/// delegate.
+	/// </summary>
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ClassInterface(ClassInterfaceType.None)]
+	public sealed class _IMRPFEvents_SinkHelper : _IMRPFEvents
+	{
+		public _IMRPFEvents_onErrorEventHandler m_onErrorDelegate;
+
+		public int m_dwCookie;
+
+		public void onError(int a, int b, int c, int d, string e)
+		{
+			// With no handler attached, the error notification is dropped silently.
+			if (m_onErrorDelegate != null)
+			{
+				m_onErrorDelegate(a, b, c, d, e);
+			}
+		}
+
+		internal _IMRPFEvents_SinkHelper()
+		{
+			m_dwCookie = 0;
+			m_onErrorDelegate = null;
+		}
+	}
+}

@@ -1,0 +1,96 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+
+namespace MelvaVan
+{
+    internal sealed partial class _IPPNTOPEvents_EventProvider : _IPPNTOPEvents_Event, IDisposable
+    {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private IConnectionPoint m_ConnectionPoint;
+
+        public event _IPPNTOPEvents_onErrorEventHandler onError
+        {
+            add
+            {
+                lock (this)
+                {
+                    // Runs on the first add and again after the last remove has cleared the
+                    // connection point.
+                    if (this.m_ConnectionPoint == null)
+                    {
+                        this.Init();
+                    }
+                    _IPPNTOPEvents_SinkHelper ippntopEventsSinkHelper = new _IPPNTOPEvents_SinkHelper();
+                    int pdwCookie = 0;
+                    // Each handler gets its own sink and cookie, and the cookie is what Unadvise
+                    // needs later.
+                    this.m_ConnectionPoint.Advise(ippntopEventsSinkHelper, out pdwCookie);
+                    ippntopEventsSinkHelper.m_dwCookie = pdwCookie;
+                    ippntopEventsSinkHelper.m_onErrorDelegate = value;
+                    this.m_aEventSinkHelpers.Add(ippntopEventsSinkHelper);
+                }
+            }
+            remove
+            {
+                lock (this)
+                {
+                    // A null list means nothing is subscribed, so removing is a no-op.
+                    if (this.m_aEventSinkHelpers == null)
+                        return;
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 >= count)
+                        return;
+                    do
+                    {
+                        _IPPNTOPEvents_SinkHelper ippntopEventsSinkHelper = (_IPPNTOPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                        // Only the first matching helper is removed. A handler added twice needs
+                        // two removes, and an unknown one changes nothing at all.
+                        if (ippntopEventsSinkHelper.m_onErrorDelegate != null && ippntopEventsSinkHelper.m_onErrorDelegate.Equals(value))
+                        {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(ippntopEventsSinkHelper.m_dwCookie);
+                            // count was read before RemoveAt, so 1 here means the list is now
+                            // empty. The connection point is released and Init runs again on the
+                            // next add.
+                            if (count <= 1)
+                            {
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = (IConnectionPoint)null;
+                                this.m_aEventSinkHelpers = (ArrayList)null;
+                                break;
+                            }
+                            break;
+                        }
+                        ++index;
+                    }
+                    while (index < count);
+                }
+            }
+        }
+
+        public _IPPNTOPEvents_EventProvider(object RCWObject)
+        {
+            this.m_ConnectionPointContainer = (IConnectionPointContainer)RCWObject;
+        }
+
+        private void Init()
+        {
+            IConnectionPoint ppCP = (IConnectionPoint)null;
+            // Interface ID of the event source this provider asks the container for.
+            Guid guid = new Guid(new byte[] { 23, 235, 206, 204, 188, 47, 182, 70, 161, 198, 74, 27, 230, 132, 70, 37 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out ppCP);
+            this.m_ConnectionPoint = (IConnectionPoint)ppCP;
+            this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        public void Dispose()
+        {
+            this.Finalize();
+            GC.SuppressFinalize(this);
+        }
+    }
+}

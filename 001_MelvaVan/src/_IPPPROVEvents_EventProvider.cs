@@ -1,0 +1,82 @@
+namespace MelvaVan {
+    using System;
+    using System.Collections;
+    using System.Runtime.InteropServices.ComTypes;
+
+    internal sealed partial class _IPPPROVEvents_EventProvider : _IPPPROVEvents_Event, IDisposable {
+
+        private IConnectionPointContainer m_ConnectionPointContainer;
+
+        private ArrayList m_aEventSinkHelpers;
+
+        private IConnectionPoint m_ConnectionPoint;
+
+        /// <summary>
+        /// Finds the connection point by this interface's IID on first use. A failed lookup throws
+        /// and leaves both fields null.
+        /// </summary>
+        private void Init() {
+            IConnectionPoint pCP = null;
+            Guid g = new Guid(0x2f78629c, 0x7009, 0x4060, 0xa8, 0x3c, 0x40, 0xdd, 0xfc, 0x47, 0x05, 0x47);
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
+            m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        public void add_onError(_IPPPROVEvents_onErrorEventHandler handler) {
+            lock (this) {
+                if ((m_ConnectionPoint == null)) {
+                    Init();
+                }
+                _IPPPROVEvents_SinkHelper helper = new _IPPPROVEvents_SinkHelper();
+                int cookie = 0;
+                // Advise runs before the helper is stored, so a failed Advise records nothing.
+                // Adding one handler twice gives two subscriptions.
+                m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_onErrorDelegate = handler;
+                m_aEventSinkHelpers.Add(((object)(helper)));
+            }
+        }
+
+        public void remove_onError(_IPPPROVEvents_onErrorEventHandler handler) {
+            lock (this) {
+                if ((m_aEventSinkHelpers != null)) {
+                    int cnt = m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < cnt); i = (i + 1)) {
+                        _IPPPROVEvents_SinkHelper helper = ((_IPPPROVEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                        if (((helper.m_onErrorDelegate != null) 
+                                    && helper.m_onErrorDelegate.Equals(handler))) {
+                            m_aEventSinkHelpers.RemoveAt(i);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            // RemoveAt shifted the list, so stop at the first match. Only removing
+                            // the last subscription releases the point and nulls the list. The
+                            // next add then looks it up again.
+                            if ((cnt > 1)) {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Only casts here. The lookup waits until the first add.
+        /// </summary>
+        public _IPPPROVEvents_EventProvider(System.Object pContainer) {
+            m_ConnectionPointContainer = ((IConnectionPointContainer)(pContainer));
+        }
+
+        // Dispose implementation from IDisposable
+        public void Dispose() {
+            // Runs the finalizer cleanup now and stops the GC from running it a second time.
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}
