@@ -21,9 +21,7 @@ namespace TALVEREL.Networking.Services.FormularyDownloader
         {
             try
             {
-              // Loads from the current directory, while saves go under
-              // FormularyDownloaderService.PPartPath.
-              Config.ePrescriptionTaskConfigXmlDoc.Load(XML_CONFIG_FILE);
+              Config.ePrescriptionTaskConfigXmlDoc.Load(FormularyDownloaderService.PPartPath + XML_CONFIG_FILE);
               return true;
             }
             catch(Exception ex)

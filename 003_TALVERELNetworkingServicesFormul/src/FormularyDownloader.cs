@@ -363,6 +363,7 @@ namespace TALVEREL.Networking.Services.FormularyDownloader
                         retVal = false;
 
                     StartCTreeServer();
+                    StartDataService();
 
                     StartApplicationService();
                     UnpauseMonitorService();
@@ -1015,7 +1016,7 @@ namespace TALVEREL.Networking.Services.FormularyDownloader
             
 			try
 			{
-                fileStream = File.OpenWrite(path + fileName);
+                fileStream = File.Create(path + fileName);
 			}
 			catch(Exception fileException)
 			{
