@@ -229,7 +229,7 @@ namespace TALVEREL.Networking.Services.FormularyDownloader
         private readonly string ppartPath="";
         private readonly IProcessCommunicator objProcessCommunicationServer;
 
-        private string lastError = "";
+        private string lastError { get { return Logger.LastError; } }
 
         private ServiceControllerStatus monitorServerStatus = ServiceControllerStatus.Stopped;
         #endregion Fields
