@@ -2,7 +2,7 @@
    GetPrivateProfileString and WritePrivateProfileString, with Windows' rules: "[section]" and
    "key=value" lines, names matched without case, the default when missing, a write that replaces
    the key, adds it to its section or adds the section at the end. Backslashes in the file name
-   are folder separators. FormularyDownloader.exe.config maps kernel32.dll's two names here. */
+   are folder separators. FormularyDownloader.exe.config maps kernel32.dll here. */
 #include <ctype.h>
 #include <stdio.h>
 #include <stdlib.h>
