@@ -6,9 +6,10 @@ using System.Threading;
 using TALVEREL.Networking.Services.FormularyDownloader;
 using Xunit;
 
-namespace Tests.FormularyDownloader
+namespace FormularyDownloaderTests
 {
     // One test a job of the service: the schedule decision, download, unzip, move and the resume at start.
+    [Collection("FormularyDownloader")]
     public class DownloadJobTests : IDisposable
     {
         readonly DownloadSetup setup = new DownloadSetup();

@@ -6,10 +6,7 @@ using System.Text;
 using ICSharpCode.SharpZipLib.Zip;
 using TALVEREL.Networking.Services.FormularyDownloader;
 
-// The service keeps its settings in static state, so its tests run one at a time.
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
-
-namespace Tests.FormularyDownloader
+namespace FormularyDownloaderTests
 {
     // A PPartPath folder of its own for each test, and reflection into the service's classes.
     public class DownloadSetup : IDisposable

@@ -4,10 +4,11 @@ using System.IO;
 using TALVEREL.Networking.Services.FormularyDownloader;
 using Xunit;
 
-namespace Tests.FormularyDownloader
+namespace FormularyDownloaderTests
 {
     // The rules the download jobs rest on: FilesCopied states, the 14-day rule, the schedule's
     // StartDay/StartTime, zip entries kept inside tempfrml, and the destinations talverel.ini names.
+    [Collection("FormularyDownloader")]
     public class RuleTests : IDisposable
     {
         readonly DownloadSetup setup = new DownloadSetup();
