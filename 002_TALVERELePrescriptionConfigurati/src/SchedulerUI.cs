@@ -577,6 +577,7 @@ namespace TALVEREL.ePrescriptionConfiguration
             this.cmbMonthlyWeekOfMonth.Name = "cmbMonthlyWeekOfMonth";
             this.cmbMonthlyWeekOfMonth.Size = new System.Drawing.Size(64, 21);
             this.cmbMonthlyWeekOfMonth.TabIndex = 6;
+            this.cmbMonthlyWeekOfMonth.SelectionChangeCommitted += new System.EventHandler(this.ScheduleValueChange);
             // 
             // rbcMonthlyByDayIndex
             // 
@@ -646,6 +647,7 @@ namespace TALVEREL.ePrescriptionConfiguration
             this.cmbMonthlyDayOfWeek.Name = "cmbMonthlyDayOfWeek";
             this.cmbMonthlyDayOfWeek.Size = new System.Drawing.Size(80, 21);
             this.cmbMonthlyDayOfWeek.TabIndex = 7;
+            this.cmbMonthlyDayOfWeek.SelectionChangeCommitted += new System.EventHandler(this.ScheduleValueChange);
             // 
             // label12
             // 
@@ -994,6 +996,7 @@ namespace TALVEREL.ePrescriptionConfiguration
 
                 // The combo is emptied first so that the numbering and the positions match
                 // alSchedules again.
+                cmbSchedules.SelectedIndex = -1;
                 while(cmbSchedules.Items.Count != 0)
                 {
                     cmbSchedules.Items.RemoveAt(0);
@@ -1181,9 +1184,7 @@ namespace TALVEREL.ePrescriptionConfiguration
             cXMLDoc.FirstChild.AppendChild(cNode);
 
             XmlNode cNodeInterval = cXMLDoc.CreateElement("Interval");
-            // The text of the numeric control is stored rather than its Value, so what is saved is
-            // exactly what is shown.
-            cNodeInterval.InnerText = nudPeriodicallyInterval.Text;
+            cNodeInterval.InnerText = nudPeriodicallyInterval.Value.ToString();
             cNode.AppendChild(cNodeInterval);
 
             XmlNode cNodeIntervalUnits = cXMLDoc.CreateElement("IntervalUnits");
@@ -1205,7 +1206,7 @@ namespace TALVEREL.ePrescriptionConfiguration
             cNode.AppendChild(cNodeTime);
 
             XmlNode cNodeDays = cXMLDoc.CreateElement("Days");
-            cNodeDays.InnerText = nudDailyDays.Text;
+            cNodeDays.InnerText = nudDailyDays.Value.ToString();
             cNode.AppendChild(cNodeDays);
 
             UpdateStartEndDates(cXMLDoc);
@@ -1243,6 +1244,9 @@ namespace TALVEREL.ePrescriptionConfiguration
                     }
                 }
             }
+            cNodeTime = cXMLDoc.CreateElement("Weeks");
+            cNodeTime.InnerText = nudWeeklyWeeks.Value.ToString();
+            cNode.AppendChild(cNodeTime);
             UpdateStartEndDates(cXMLDoc);
         }
 
@@ -1262,7 +1266,7 @@ namespace TALVEREL.ePrescriptionConfiguration
             if(this.rbcMonthlyByDayIndex.Checked)
             {
                 cNodeTime = cXMLDoc.CreateElement("DayOfMonth");
-                cNodeTime.InnerText = this.nudMonthlyDayOfMonth.Text;
+                cNodeTime.InnerText = this.nudMonthlyDayOfMonth.Value.ToString();
                 cNode.AppendChild(cNodeTime);
             }
             else
@@ -1376,10 +1380,8 @@ namespace TALVEREL.ePrescriptionConfiguration
                         }
                     }
                 }
+                bUpdate = false;
             }
-            // This is cleared even on the path where the pass was skipped. Because of that, a
-            // nested call ends the outer call's guard early.
-            bUpdate = false;
         }
 
         private void UpdatePeriodicScreen(XmlDocument cXMLDoc)
@@ -1445,9 +1447,9 @@ namespace TALVEREL.ePrescriptionConfiguration
                 cNode = cXMLDoc.SelectSingleNode("//Schedule/Daily/Time");
                 if(cNode != null)
                 {
-                    // The stored time text is parsed by the picker. If the parse fails, the
+                    // The stored time text is parsed. If the parse fails, the
                     // exception is swallowed and the previous time is kept.
-                    dtpDailyTime.Text = cNode.InnerText;
+                    dtpDailyTime.Value = DateTime.Parse(cNode.InnerText);
                 }
             }
             catch
@@ -1500,7 +1502,19 @@ namespace TALVEREL.ePrescriptionConfiguration
                 cNode = cXMLDoc.SelectSingleNode("//Schedule/Weekly/Time");
                 if(cNode != null)
                 {
-                    dtpWeeklyTime.Text = cNode.InnerText;
+                    dtpWeeklyTime.Value = DateTime.Parse(cNode.InnerText);
+                }
+            }
+            catch
+            {
+            }
+
+            try
+            {
+                cNode = cXMLDoc.SelectSingleNode("//Schedule/Weekly/Weeks");
+                if(cNode != null)
+                {
+                    nudWeeklyWeeks.Value = Convert.ToUInt32(cNode.InnerText);
                 }
             }
             catch
@@ -1518,10 +1532,10 @@ namespace TALVEREL.ePrescriptionConfiguration
                         cControl = (Control)oControl;
                         if(cControl.GetType() == typeof(System.Windows.Forms.CheckBox))
                         {
-                            // Matching ignores case but needs the whole caption. A stored "Mon"
-                            // ticks the Mon box, but a stored "Monday", which is the default that
-                            // GetWeeklyDescription adds, matches no box.
-                            if(((System.Windows.Forms.CheckBox)cControl).Text.ToUpper() == ((IHasXmlNode)cNodes.Current).GetNode().InnerText.ToUpper())
+                            // Matching ignores case and needs the caption at the start, so a stored
+                            // "Mon" or "Monday", the default that GetWeeklyDescription adds, ticks
+                            // the Mon box.
+                            if(((IHasXmlNode)cNodes.Current).GetNode().InnerText.ToUpper().StartsWith(((System.Windows.Forms.CheckBox)cControl).Text.ToUpper()))
                             {
                                 ((System.Windows.Forms.CheckBox)cControl).Checked = true;
                             }
@@ -1567,7 +1581,7 @@ namespace TALVEREL.ePrescriptionConfiguration
                 cNode = cXMLDoc.SelectSingleNode("//Schedule/Monthly/Time");
                 if(cNode != null)
                 {
-                    dtpMonthlyTime.Text = cNode.InnerText;
+                    dtpMonthlyTime.Value = DateTime.Parse(cNode.InnerText);
                 }
             }
             catch
@@ -1585,9 +1599,8 @@ namespace TALVEREL.ePrescriptionConfiguration
                         cControl = (Control)oControl;
                         if(cControl.GetType() == typeof(System.Windows.Forms.CheckBox))
                         {
-                            // As with days, a stored "Jan" matches but a stored "January" does
-                            // not, because the captions are three letters long.
-                            if(((System.Windows.Forms.CheckBox)cControl).Text.ToUpper() == ((IHasXmlNode)cNodes.Current).GetNode().InnerText.ToUpper())
+                            // As with days, a stored "Jan" or "January" ticks the Jan box.
+                            if(((IHasXmlNode)cNodes.Current).GetNode().InnerText.ToUpper().StartsWith(((System.Windows.Forms.CheckBox)cControl).Text.ToUpper()))
                             {
                                 ((System.Windows.Forms.CheckBox)cControl).Checked = true;
                             }
@@ -1649,14 +1662,14 @@ namespace TALVEREL.ePrescriptionConfiguration
             cNode = cXMLDoc.FirstChild.SelectSingleNode("StartDate");
             if(cNode != null)
             {
-                this.dtpStartDate.Text = cNode.InnerText;
+                this.dtpStartDate.Value = DateTime.Parse(cNode.InnerText);
             }
 
             cNode = cXMLDoc.FirstChild.SelectSingleNode("EndDate");
             if(cNode != null)
             {
-                this.dtpEndDate.Text = cNode.InnerText;
-                // Checked is set after the Text, so the end date counts as set only when an
+                this.dtpEndDate.Value = DateTime.Parse(cNode.InnerText);
+                // Checked is set after the Value, so the end date counts as set only when an
                 // EndDate element exists.
                 this.dtpEndDate.Checked = true;
             }
@@ -1700,6 +1713,7 @@ namespace TALVEREL.ePrescriptionConfiguration
             // Raised so that values this method sets do not save into the schedule. Callers
             // include tab changes and unit changes, so this runs often and must stay free of side
             // effects on the data.
+            bool bWasUpdate = bUpdate;
             bUpdate = true;
             Control cCtl;
 
@@ -1894,11 +1908,11 @@ namespace TALVEREL.ePrescriptionConfiguration
                                                 }
                                                 else if(cCtl.GetType() == typeof(System.Windows.Forms.RadioButton))
                                                 {
-                                                    ((System.Windows.Forms.RadioButton)cCtl).Checked = cNode.Attributes.GetNamedItem("Enabled").InnerText.ToUpper() == "TRUE";
+                                                    ((System.Windows.Forms.RadioButton)cCtl).Checked = cNode.Attributes.GetNamedItem("Default").InnerText.ToUpper() == "TRUE";
                                                 }
                                                 else if(cCtl.GetType() == typeof(System.Windows.Forms.CheckBox))
                                                 {
-                                                    ((System.Windows.Forms.CheckBox)cCtl).Checked = cNode.Attributes.GetNamedItem("Enabled").InnerText.ToUpper() == "TRUE";
+                                                    ((System.Windows.Forms.CheckBox)cCtl).Checked = cNode.Attributes.GetNamedItem("Default").InnerText.ToUpper() == "TRUE";
                                                 }
                                             }
                                         }
@@ -1911,11 +1925,11 @@ namespace TALVEREL.ePrescriptionConfiguration
                                             {
                                                 if(cCtl.GetType() == typeof(System.Windows.Forms.RadioButton))
                                                 {
-                                                    ((System.Windows.Forms.RadioButton)cCtl).Checked = cNode.Attributes.GetNamedItem("Enabled").InnerText.ToUpper() == "TRUE";
+                                                    ((System.Windows.Forms.RadioButton)cCtl).Checked = cNode.Attributes.GetNamedItem("Checked").InnerText.ToUpper() == "TRUE";
                                                 }
                                                 else if(cCtl.GetType() == typeof(System.Windows.Forms.CheckBox))
                                                 {
-                                                    ((System.Windows.Forms.CheckBox)cCtl).Checked = cNode.Attributes.GetNamedItem("Enabled").InnerText.ToUpper() == "TRUE";
+                                                    ((System.Windows.Forms.CheckBox)cCtl).Checked = cNode.Attributes.GetNamedItem("Checked").InnerText.ToUpper() == "TRUE";
                                                 }
                                             }
                                         }
@@ -2020,7 +2034,7 @@ namespace TALVEREL.ePrescriptionConfiguration
                 }
 
             }
-            bUpdate = false;
+            bUpdate = bWasUpdate;
 
             
         }
@@ -2286,8 +2300,6 @@ namespace TALVEREL.ePrescriptionConfiguration
                             }
                         }
 
-                        // The screen does not write Weeks, so a schedule saved from the screen
-                        // always gets the default of 1 here.
                         cNode = cXML.SelectSingleNode("Weeks");
                         if(cNode == null)
                         {
@@ -2642,6 +2654,7 @@ namespace TALVEREL.ePrescriptionConfiguration
             // that.
             nIndex = AddSchedule("<Schedule></Schedule>") - 1;
             cmbSchedules.Items.Add("Unknown");
+            btnRemove.Enabled = true;
             cmbSchedules.SelectedIndex = nIndex;
             bUpdate = true;
             tabPeriod.SelectedTab = tabPeriod.TabPages[0];
@@ -2657,7 +2670,7 @@ namespace TALVEREL.ePrescriptionConfiguration
         private void btnRemove_Click(object sender, System.EventArgs e)
         {
             int nIndex = 0;
-            if(alSchedules.Count == 1)
+            if(alSchedules.Count <= 1)
             {
                 btnRemove.Enabled = false;
             }
