@@ -39,6 +39,11 @@ namespace TALVEREL.ePrescriptionConfiguration
         /// from the tab the user is on.
         /// </summary>
         private bool bInitialized;
+        /// <summary>
+        /// True while LoadConfiguration runs. Removing a selected list item or choosing the default
+        /// tab raises events that call LoadConfiguration again, and that nested pass is skipped.
+        /// </summary>
+        private bool bConfiguring;
 
         private System.Windows.Forms.TabControl tabPeriod;
         private System.Windows.Forms.Label label2;
@@ -1713,6 +1718,11 @@ namespace TALVEREL.ePrescriptionConfiguration
             // Raised so that values this method sets do not save into the schedule. Callers
             // include tab changes and unit changes, so this runs often and must stay free of side
             // effects on the data.
+            if(bConfiguring)
+            {
+                return;
+            }
+            bConfiguring = true;
             bool bWasUpdate = bUpdate;
             bUpdate = true;
             Control cCtl;
@@ -2035,6 +2045,7 @@ namespace TALVEREL.ePrescriptionConfiguration
 
             }
             bUpdate = bWasUpdate;
+            bConfiguring = false;
 
             
         }
