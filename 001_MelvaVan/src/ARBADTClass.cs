@@ -95,5 +95,7 @@ namespace MelvaVan {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(14)]
         public virtual extern void SetPreemptiveReleaseState([In, MarshalAs(UnmanagedType.I4)] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IARBADTEvents_onErrorEventHandler onError;
     }
 }

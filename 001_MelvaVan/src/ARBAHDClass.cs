@@ -104,5 +104,7 @@ namespace MelvaVan {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(15)]
         public virtual extern void SetPreemptiveReleaseState([In, MarshalAs(UnmanagedType.I4)] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IARBAHDEvents_onErrorEventHandler onError;
     }
 }

@@ -98,5 +98,7 @@ namespace MelvaVan {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(14)]
         public virtual extern void SetPreemptiveReleaseState([In, MarshalAs(UnmanagedType.I4)] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IARBHSTEvents_onErrorEventHandler onError;
     }
 }

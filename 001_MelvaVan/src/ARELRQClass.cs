@@ -108,5 +108,7 @@ namespace MelvaVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(18)]
         public virtual extern void SetPreemptiveReleaseState([In()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IARELRQEvents_onErrorEventHandler onError;
     }
 }

@@ -116,5 +116,7 @@ namespace MelvaVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(17)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IARLDTEEvents_onErrorEventHandler onError;
     }
 }

@@ -120,5 +120,7 @@ namespace MelvaVan
 		[DispId(19)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+		public virtual extern event _IARLGTNEvents_onErrorEventHandler onError;
 	}
 }

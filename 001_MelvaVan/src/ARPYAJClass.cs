@@ -139,5 +139,7 @@ namespace MelvaVan
 		[DispId(21)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+		public virtual extern event _IARPYAJEvents_onErrorEventHandler onError;
 	}
 }

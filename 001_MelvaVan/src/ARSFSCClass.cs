@@ -82,5 +82,7 @@ namespace MelvaVan
         /// </summary>
         [DispId(16)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IARSFSCEvents_onErrorEventHandler onError;
     } // ARSFSCClass
 }

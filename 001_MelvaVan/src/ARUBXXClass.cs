@@ -87,5 +87,7 @@ namespace MelvaVan
         /// </summary>
         [DispId(16)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IARUBXXEvents_onErrorEventHandler onError;
     } // ARUBXXClass
 }

@@ -72,5 +72,7 @@ namespace MelvaVan
         /// </summary>
         [DispId(14)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IARUSDFEvents_onErrorEventHandler onError;
     } // ARUSDFClass
 }

@@ -103,5 +103,7 @@ namespace MelvaVan
 		[global::System.Runtime.InteropServices.DispIdAttribute(14)]
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void SetPreemptiveReleaseState([global::System.Runtime.InteropServices.In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+		public virtual extern event _IASHPEvents_onErrorEventHandler onError;
 	}
 }

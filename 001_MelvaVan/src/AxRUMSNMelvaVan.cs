@@ -120,7 +120,7 @@ namespace MelvaVan
         {
             // Finalization runs right away, and suppressing it afterwards keeps the GC from
             // running it a second time.
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -212,7 +212,7 @@ namespace MelvaVan
         public void Dispose()
         {
             // Finalization runs now, and suppression stops a second run by the GC.
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -304,7 +304,7 @@ namespace MelvaVan
         public void Dispose()
         {
             // Finalization runs now, and suppression stops a second run by the GC.
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -395,7 +395,7 @@ namespace MelvaVan
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -486,7 +486,7 @@ namespace MelvaVan
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -578,7 +578,7 @@ namespace MelvaVan
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -669,7 +669,7 @@ namespace MelvaVan
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -152,6 +152,8 @@ namespace MelvaVan
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(19)]
 		public extern virtual void SetPreemptiveReleaseState([MarshalAs(UnmanagedType.I4), In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+		public virtual extern event _IPPFACIEvents_onErrorEventHandler onError;
 	}
 
 	/// <summary>
@@ -256,6 +258,8 @@ namespace MelvaVan
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(16)]
 		public extern virtual void SetPreemptiveReleaseState([MarshalAs(UnmanagedType.I4), In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+		public virtual extern event _IPPFACXEvents_onErrorEventHandler onError;
 	}
 
 	/// <summary>
@@ -357,5 +361,7 @@ namespace MelvaVan
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(16)]
 		public extern virtual void SetPreemptiveReleaseState([MarshalAs(UnmanagedType.I4), In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+		public virtual extern event _IPPFVEvents_onErrorEventHandler onError;
 	}
 }

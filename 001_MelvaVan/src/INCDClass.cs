@@ -115,5 +115,7 @@ namespace MelvaVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In()]
         dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IINCDEvents_onErrorEventHandler onError;
     }
 }

@@ -129,7 +129,7 @@ namespace MelvaVan {
         public void Dispose() {
             // Calls Finalize directly. SuppressFinalize then keeps the runtime from calling it a
             // second time for this object.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -239,7 +239,7 @@ namespace MelvaVan {
         public void Dispose() {
             // Finalize runs now instead of at collection time. SuppressFinalize stops a second
             // run.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -346,7 +346,7 @@ namespace MelvaVan {
         // Disposee the connection
         public void Dispose() {
             // Direct Finalize call, with the later finalizer run suppressed.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -454,7 +454,7 @@ namespace MelvaVan {
         // Disposee the connection
         public void Dispose() {
             // Finalize now, then suppress the finalizer so it does not run again.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -560,7 +560,7 @@ namespace MelvaVan {
         // Disposee the connection
         public void Dispose() {
             // Finalize runs immediately, and the finalizer is suppressed afterwards.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -666,7 +666,7 @@ namespace MelvaVan {
         // Disposee the connection
         public void Dispose() {
             // Direct Finalize call, and SuppressFinalize prevents a repeat.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -772,7 +772,7 @@ namespace MelvaVan {
         // Disposee the connection
         public void Dispose() {
             // Finalize runs now, and the finalizer is suppressed so it is not called again.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -7,7 +7,7 @@ namespace MelvaVan
     /// interface. Each subscription has its own sink helper and Advise cookie. The connection point
     /// is looked up on the first subscription and released when the last one is removed.
     /// </summary>
-    internal sealed class _IPPCAREEvents_EventProvider : _IPPCAREEvents_Event, System.IDisposable
+    internal sealed partial class _IPPCAREEvents_EventProvider : _IPPCAREEvents_Event, System.IDisposable
     {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;
@@ -129,7 +129,7 @@ namespace MelvaVan
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             // Keeps the finalizer from running again for this instance.
             System.GC.SuppressFinalize(this);
         }
@@ -140,7 +140,7 @@ namespace MelvaVan
     /// _IPPMDCDEvents interface. Each added handler gets one Advise cookie, and the connection
     /// point is released after the last removal.
     /// </summary>
-    internal sealed class _IPPMDCDEvents_EventProvider : _IPPMDCDEvents_Event, System.IDisposable
+    internal sealed partial class _IPPMDCDEvents_EventProvider : _IPPMDCDEvents_Event, System.IDisposable
     {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;
@@ -242,7 +242,7 @@ namespace MelvaVan
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -251,7 +251,7 @@ namespace MelvaVan
     /// This class has the same per-handler Advise and last-removal release as the other providers,
     /// for the _IASSXEvents interface.
     /// </summary>
-    internal sealed class _IASSXEvents_EventProvider : _IASSXEvents_Event, System.IDisposable
+    internal sealed partial class _IASSXEvents_EventProvider : _IASSXEvents_Event, System.IDisposable
     {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;
@@ -355,7 +355,7 @@ namespace MelvaVan
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -364,7 +364,7 @@ namespace MelvaVan
     /// This class has the same subscription lifecycle as the other providers, for the _IMRUBEvents
     /// interface. The connection point exists only while at least one handler is subscribed.
     /// </summary>
-    internal sealed class _IMRUBEvents_EventProvider : _IMRUBEvents_Event, System.IDisposable
+    internal sealed partial class _IMRUBEvents_EventProvider : _IMRUBEvents_Event, System.IDisposable
     {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;
@@ -464,7 +464,7 @@ namespace MelvaVan
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -473,7 +473,7 @@ namespace MelvaVan
     /// This class has the same subscription lifecycle as the other providers, for the
     /// _IPPPRNTEvents interface. It holds one advised sink per added handler.
     /// </summary>
-    internal sealed class _IPPPRNTEvents_EventProvider : _IPPPRNTEvents_Event, System.IDisposable
+    internal sealed partial class _IPPPRNTEvents_EventProvider : _IPPPRNTEvents_Event, System.IDisposable
     {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;
@@ -574,7 +574,7 @@ namespace MelvaVan
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -583,7 +583,7 @@ namespace MelvaVan
     /// This class has the same subscription lifecycle as the other providers, for the
     /// _IPPFACXEvents interface.
     /// </summary>
-    internal sealed class _IPPFACXEvents_EventProvider : _IPPFACXEvents_Event, System.IDisposable
+    internal sealed partial class _IPPFACXEvents_EventProvider : _IPPFACXEvents_Event, System.IDisposable
     {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;
@@ -683,7 +683,7 @@ namespace MelvaVan
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -692,7 +692,7 @@ namespace MelvaVan
     /// This class has the same subscription lifecycle as the other providers, for the
     /// _IPPEFTDEvents interface.
     /// </summary>
-    internal sealed class _IPPEFTDEvents_EventProvider : _IPPEFTDEvents_Event, System.IDisposable
+    internal sealed partial class _IPPEFTDEvents_EventProvider : _IPPEFTDEvents_Event, System.IDisposable
     {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;
@@ -792,7 +792,7 @@ namespace MelvaVan
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -801,7 +801,7 @@ namespace MelvaVan
     /// This class has the same subscription lifecycle as the other providers, for the _IMRHTEvents
     /// interface.
     /// </summary>
-    internal sealed class _IMRHTEvents_EventProvider : _IMRHTEvents_Event, System.IDisposable
+    internal sealed partial class _IMRHTEvents_EventProvider : _IMRHTEvents_Event, System.IDisposable
     {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;
@@ -903,7 +903,7 @@ namespace MelvaVan
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -154,7 +154,7 @@ namespace MelvaVan {
         /// for this instance.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -270,7 +270,7 @@ namespace MelvaVan {
         }
 
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -381,7 +381,7 @@ namespace MelvaVan {
         }
 
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -492,7 +492,7 @@ namespace MelvaVan {
         }
 
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -603,7 +603,7 @@ namespace MelvaVan {
         }
 
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -714,7 +714,7 @@ namespace MelvaVan {
         }
 
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -825,7 +825,7 @@ namespace MelvaVan {
         }
 
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -936,7 +936,7 @@ namespace MelvaVan {
         }
 
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

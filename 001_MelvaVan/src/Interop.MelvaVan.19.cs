@@ -132,7 +132,7 @@ namespace MelvaVan
         {
             // SuppressFinalize after the explicit cleanup keeps the finalizer from running it a
             // second time.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
 	
@@ -236,7 +236,7 @@ namespace MelvaVan
 
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
 
@@ -340,7 +340,7 @@ namespace MelvaVan
 
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
 
@@ -444,7 +444,7 @@ namespace MelvaVan
 
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
 
@@ -548,7 +548,7 @@ namespace MelvaVan
 
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
 
@@ -652,7 +652,7 @@ namespace MelvaVan
 
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
 
@@ -756,7 +756,7 @@ namespace MelvaVan
 
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
 

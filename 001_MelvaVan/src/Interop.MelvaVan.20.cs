@@ -28,7 +28,7 @@ namespace MelvaVan {
         /// 析构函数
         /// </summary>
         public void Dispose() {
-            Finalize();
+            Cleanup();
             // 取消垃圾收集器调用类的Finalize方法
             GC.SuppressFinalize(this);
         }
@@ -159,7 +159,7 @@ namespace MelvaVan {
         /// 析构函数
         /// </summary>
         public void Dispose() {
-            Finalize();
+            Cleanup();
             // 取消垃圾收集器调用类的Finalize方法
             GC.SuppressFinalize(this);
         }
@@ -264,7 +264,7 @@ namespace MelvaVan {
         /// 析构函数
         /// </summary>
         public void Dispose() {
-            Finalize();
+            Cleanup();
             // 取消垃圾收集器调用类的Finalize方法
             GC.SuppressFinalize(this);
         }
@@ -367,7 +367,7 @@ namespace MelvaVan {
         /// 析构函数
         /// </summary>
         public void Dispose() {
-            Finalize();
+            Cleanup();
             // 取消垃圾收集器调用类的Finalize方法
             GC.SuppressFinalize(this);
         }
@@ -470,7 +470,7 @@ namespace MelvaVan {
         /// 析构函数
         /// </summary>
         public void Dispose() {
-            Finalize();
+            Cleanup();
             // 取消垃圾收集器调用类的Finalize方法
             GC.SuppressFinalize(this);
         }
@@ -573,7 +573,7 @@ namespace MelvaVan {
         /// 析构函数
         /// </summary>
         public void Dispose() {
-            Finalize();
+            Cleanup();
             // 取消垃圾收集器调用类的Finalize方法
             GC.SuppressFinalize(this);
         }
@@ -676,7 +676,7 @@ namespace MelvaVan {
         /// 析构函数
         /// </summary>
         public void Dispose() {
-            Finalize();
+            Cleanup();
             // 取消垃圾收集器调用类的Finalize方法
             GC.SuppressFinalize(this);
         }
@@ -779,7 +779,7 @@ namespace MelvaVan {
         /// 析构函数
         /// </summary>
         public void Dispose() {
-            Finalize();
+            Cleanup();
             // 取消垃圾收集器调用类的Finalize方法
             GC.SuppressFinalize(this);
         }

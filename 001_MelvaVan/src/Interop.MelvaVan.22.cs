@@ -117,7 +117,7 @@ namespace MelvaVan
         {
             // The finalization logic runs directly here, then SuppressFinalize keeps the garbage
             // collector from running it a second time.
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -205,7 +205,7 @@ namespace MelvaVan
         }
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -293,7 +293,7 @@ namespace MelvaVan
         }
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -381,7 +381,7 @@ namespace MelvaVan
         }
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -469,7 +469,7 @@ namespace MelvaVan
         }
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -557,7 +557,7 @@ namespace MelvaVan
         }
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -645,7 +645,7 @@ namespace MelvaVan
         }
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -733,7 +733,7 @@ namespace MelvaVan
         }
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

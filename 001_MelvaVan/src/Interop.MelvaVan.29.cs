@@ -124,7 +124,7 @@ namespace MelvaVan {
         public void Dispose() {
             // Runs the cleanup directly, then SuppressFinalize keeps the GC from running it a
             // second time.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -210,7 +210,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -295,7 +295,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -379,7 +379,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -464,7 +464,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -549,7 +549,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -634,7 +634,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -719,7 +719,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -123,6 +123,8 @@ namespace MelvaVan
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(21)]
 		public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+		public virtual extern event _IARCHRGEvents_onErrorEventHandler onError;
 	}
 	/// <summary>
 	/// Wrapper for a second coclass with the same member layout pattern but fewer key lookups, so
@@ -208,6 +210,8 @@ namespace MelvaVan
 		[DispId(16)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+		public virtual extern event _IARCLLKEvents_onErrorEventHandler onError;
 	}
 	/// <summary>
 	/// Third coclass wrapper with only two key lookups, so its DispIds run 1 to 15. The event
@@ -288,5 +292,7 @@ namespace MelvaVan
 		[DispId(15)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+		public virtual extern event _IARCLMAEvents_onErrorEventHandler onError;
 	}
 }

@@ -131,6 +131,8 @@ namespace MelvaVan
         [global::System.Runtime.InteropServices.DispId(14)]
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([global::System.Runtime.InteropServices.In] global::MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IARELBREvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -261,6 +263,8 @@ namespace MelvaVan
         [global::System.Runtime.InteropServices.DispId(18)]
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([global::System.Runtime.InteropServices.In] global::MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IARELFLEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -372,6 +376,8 @@ namespace MelvaVan
         [global::System.Runtime.InteropServices.DispId(16)]
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([global::System.Runtime.InteropServices.In] global::MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IARELMSEvents_onErrorEventHandler onError;
     }
 }
 #pragma warning restore CS1591

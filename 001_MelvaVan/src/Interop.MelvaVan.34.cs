@@ -136,6 +136,8 @@ namespace MelvaVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(19)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IASADEvents_onErrorEventHandler onError;
     }
     /// <summary>
     /// ASCLClass follows the same pattern as ASADClass, with its own CLSID, event interface and
@@ -215,6 +217,8 @@ namespace MelvaVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(14)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IASCLEvents_onErrorEventHandler onError;
     }
     /// <summary>
     /// ASGMClass has the same member pattern, but its DispIds are offset by its three keyed
@@ -308,6 +312,8 @@ namespace MelvaVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(16)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IASGMEvents_onErrorEventHandler onError;
     }
 }
 #pragma warning restore 1591

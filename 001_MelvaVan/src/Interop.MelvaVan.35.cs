@@ -98,6 +98,8 @@ namespace MelvaVan {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(14)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IASMAEvents_onErrorEventHandler onError;
     }
     
     /// <summary>
@@ -200,6 +202,8 @@ namespace MelvaVan {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(15)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IASOCEvents_onErrorEventHandler onError;
     }
     
     /// <summary>
@@ -310,5 +314,7 @@ namespace MelvaVan {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(16)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IASPEEvents_onErrorEventHandler onError;
     }
 }

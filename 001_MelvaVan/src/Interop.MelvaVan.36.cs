@@ -84,6 +84,8 @@ namespace MelvaVan
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
         public virtual extern void UpdateRecords([In] int key, [In, Out] ref int posStatus, [In, MarshalAs(UnmanagedType.Interface)] ref ADODB.Recordset rsASPM);
+
+        public virtual extern event _IASPMEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -131,6 +133,8 @@ namespace MelvaVan
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
         public virtual extern void UpdateRecords([In] int key, [In, Out] ref int posStatus, [In, MarshalAs(UnmanagedType.Interface)] ref ADODB.Recordset rsASPR);
+
+        public virtual extern event _IASPREvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -205,5 +209,7 @@ namespace MelvaVan
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
         public virtual extern void UpdateRecords([In] int key, [In, Out] ref int posStatus, [In, MarshalAs(UnmanagedType.Interface)] ref ADODB.Recordset rsASSC);
+
+        public virtual extern event _IASSCEvents_onErrorEventHandler onError;
     }
 }

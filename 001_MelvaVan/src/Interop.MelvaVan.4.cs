@@ -130,7 +130,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -231,7 +231,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -332,7 +332,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -431,7 +431,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -527,7 +527,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -622,7 +622,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -718,7 +718,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -819,7 +819,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

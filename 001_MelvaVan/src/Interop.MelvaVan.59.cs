@@ -114,6 +114,8 @@ namespace MelvaVan {
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(14)]
         public virtual extern void SetPreemptiveReleaseState([global::System.Runtime.InteropServices.InAttribute()] global::MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IINFMEvents_onErrorEventHandler onError;
     }
     
     /// <summary>
@@ -191,6 +193,8 @@ namespace MelvaVan {
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(14)]
         public virtual extern void SetPreemptiveReleaseState([global::System.Runtime.InteropServices.InAttribute()] global::MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IINNTEvents_onErrorEventHandler onError;
     }
     
     /// <summary>
@@ -281,6 +285,8 @@ namespace MelvaVan {
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(15)]
         public virtual extern void SetPreemptiveReleaseState([global::System.Runtime.InteropServices.InAttribute()] global::MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IINOREvents_onErrorEventHandler onError;
     }
     
     /// <summary>
@@ -358,5 +364,7 @@ namespace MelvaVan {
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(14)]
         public virtual extern void SetPreemptiveReleaseState([global::System.Runtime.InteropServices.InAttribute()] global::MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IINTCEvents_onErrorEventHandler onError;
     }
 }

@@ -111,6 +111,8 @@ namespace MelvaVan
         [DispId(14)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMINUIDEvents_onErrorEventHandler onError;
     }
     /// <summary>
     /// Wrapper for the MRAA component class; constructing it creates the COM object with this
@@ -200,6 +202,8 @@ namespace MelvaVan
         [DispId(15)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRAAEvents_onErrorEventHandler onError;
     }
     /// <summary>
     /// Wrapper for the MRAC component class, laid out like MINUIDClass except for the key type of
@@ -278,6 +282,8 @@ namespace MelvaVan
         [DispId(14)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRACEvents_onErrorEventHandler onError;
     }
     /// <summary>
     /// Wrapper for the MRAG component class, laid out like MINUIDClass except that its first key is
@@ -355,5 +361,7 @@ namespace MelvaVan
         [DispId(14)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRAGEvents_onErrorEventHandler onError;
     }
 }

@@ -129,5 +129,7 @@ namespace MelvaVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState(
             [In()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRAIEvents_onErrorEventHandler onError;
     }
 }

@@ -127,6 +127,8 @@ namespace MelvaVan {
         [DispId(16)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRAYEvents_onErrorEventHandler onError;
     }
 
     [TypeLibType(2)]
@@ -241,6 +243,8 @@ namespace MelvaVan {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(16)]
         public extern virtual void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRBEEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -346,5 +350,7 @@ namespace MelvaVan {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(15)]
         public extern virtual void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRCAEvents_onErrorEventHandler onError;
     }
 }

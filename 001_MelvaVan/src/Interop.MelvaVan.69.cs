@@ -107,6 +107,8 @@ namespace MelvaVan
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x10)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRCNEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -172,6 +174,8 @@ namespace MelvaVan
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(14)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRDAEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -247,5 +251,7 @@ namespace MelvaVan
         /// </summary>
         [DispId(0x10), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRDCLSEvents_onErrorEventHandler onError;
     }
 }

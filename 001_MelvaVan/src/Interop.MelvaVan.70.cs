@@ -101,6 +101,8 @@ namespace MelvaVan
         [DispId(17)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRDDEvents_onErrorEventHandler onError;
     }
     
     /// <summary>
@@ -182,6 +184,8 @@ namespace MelvaVan
         [DispId(15)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRDDNIEvents_onErrorEventHandler onError;
     }
     
     /// <summary>
@@ -258,6 +262,8 @@ namespace MelvaVan
         [DispId(14)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRDIEvents_onErrorEventHandler onError;
     }
     
     /// <summary>
@@ -333,5 +339,7 @@ namespace MelvaVan
         [DispId(14)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRDKEvents_onErrorEventHandler onError;
     }
 }

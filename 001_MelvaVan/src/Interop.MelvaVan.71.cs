@@ -172,6 +172,8 @@ namespace MelvaVan {
         [System.Runtime.InteropServices.DispId(17)]
         public virtual extern void SetPreemptiveReleaseState(
                 [System.Runtime.InteropServices.In()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRDRLSEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -291,6 +293,8 @@ namespace MelvaVan {
         [System.Runtime.InteropServices.DispId(15)]
         public virtual extern void SetPreemptiveReleaseState(
                 [System.Runtime.InteropServices.In()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRDRXNEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -407,5 +411,7 @@ namespace MelvaVan {
         [System.Runtime.InteropServices.DispId(15)]
         public virtual extern void SetPreemptiveReleaseState(
                 [System.Runtime.InteropServices.In()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRDSEvents_onErrorEventHandler onError;
     }
 }

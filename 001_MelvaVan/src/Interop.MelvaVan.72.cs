@@ -195,6 +195,8 @@ namespace MelvaVan {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(14)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRDXEvents_onErrorEventHandler onError;
     }
     
     /// <summary>
@@ -404,6 +406,8 @@ namespace MelvaVan {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(14)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRDZEvents_onErrorEventHandler onError;
     }
     
     /// <summary>
@@ -669,5 +673,7 @@ namespace MelvaVan {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(15)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMREFEvents_onErrorEventHandler onError;
     }
 }

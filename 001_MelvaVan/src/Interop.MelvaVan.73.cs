@@ -72,6 +72,8 @@ namespace MelvaVan
         /// </summary>
         [DispId(14), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRHXEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -116,6 +118,8 @@ namespace MelvaVan
         public virtual extern void CloseTable();
         [DispId(14), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRHZEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -160,6 +164,8 @@ namespace MelvaVan
         public virtual extern void CloseTable();
         [DispId(14), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRIFEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -234,5 +240,7 @@ namespace MelvaVan
         public virtual extern void CloseTable();
         [DispId(0x12), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRINEvents_onErrorEventHandler onError;
     }
 }

@@ -168,6 +168,8 @@ namespace MelvaVan
         [System.Runtime.InteropServices.DispIdAttribute(19)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.InAttribute()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMROSEvents_onErrorEventHandler onError;
     }
     
     [System.Runtime.InteropServices.ComImport()]
@@ -267,6 +269,8 @@ namespace MelvaVan
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.InAttribute()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMROTEvents_onErrorEventHandler onError;
     }
     
     [System.Runtime.InteropServices.ComImport()]
@@ -367,6 +371,8 @@ namespace MelvaVan
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.InAttribute()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMROUEvents_onErrorEventHandler onError;
     }
 }
 #pragma warning restore 1591

@@ -122,6 +122,8 @@ namespace MelvaVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(15)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRRHFLEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -231,6 +233,8 @@ namespace MelvaVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(18)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRRHHQEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -324,5 +328,7 @@ namespace MelvaVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(16)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRRHHREvents_onErrorEventHandler onError;
     }
 }

@@ -121,6 +121,8 @@ namespace MelvaVan
         [DispId(19)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void CloseTable();
+
+        public virtual extern event _IMRRXMGEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -211,5 +213,7 @@ namespace MelvaVan
         [DispId(17)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRSCEvents_onErrorEventHandler onError;
     }
 }

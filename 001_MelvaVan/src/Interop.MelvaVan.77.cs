@@ -79,6 +79,8 @@ namespace MelvaVan
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x11)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRSPEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -128,6 +130,8 @@ namespace MelvaVan
         public virtual extern void CloseTable();
         [DispId(14), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRSXEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -179,5 +183,7 @@ namespace MelvaVan
         public virtual extern void CloseTable();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRTCGPEvents_onErrorEventHandler onError;
     }
 }

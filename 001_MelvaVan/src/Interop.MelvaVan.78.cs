@@ -87,6 +87,8 @@ namespace MelvaVan
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(17)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRTQEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -175,5 +177,7 @@ namespace MelvaVan
         public virtual extern void CloseTable();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(20)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRTXEvents_onErrorEventHandler onError;
     }
 }

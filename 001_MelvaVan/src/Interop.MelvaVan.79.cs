@@ -152,6 +152,8 @@ namespace MelvaVan
         public virtual extern void SetPreemptiveReleaseState(
 			[global::System.Runtime.InteropServices.InAttribute()] global::MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
         #endregion
+
+        public virtual extern event _IMRXIEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -297,6 +299,8 @@ namespace MelvaVan
         public virtual extern void SetPreemptiveReleaseState(
 			[global::System.Runtime.InteropServices.InAttribute()] global::MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
         #endregion
+
+        public virtual extern event _IMRXPEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -436,5 +440,7 @@ namespace MelvaVan
         public virtual extern void SetPreemptiveReleaseState(
 			[global::System.Runtime.InteropServices.InAttribute()] global::MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
         #endregion
+
+        public virtual extern event _IMRZIEvents_onErrorEventHandler onError;
     }
 }

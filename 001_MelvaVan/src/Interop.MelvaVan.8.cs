@@ -12,7 +12,7 @@ namespace MelvaVan
     /// point is looked up on the first add and released when the last handler is removed, so an
     /// instance can go empty and be subscribed to again.
     /// </summary>
-    internal sealed class _IMRPIEvents_EventProvider : _IMRPIEvents_Event, IDisposable
+    internal sealed partial class _IMRPIEvents_EventProvider : _IMRPIEvents_Event, IDisposable
     {
         /// <summary>
         /// Held for the provider's whole lifetime; only the connection point obtained from it is
@@ -134,7 +134,7 @@ namespace MelvaVan
         }
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }
@@ -143,7 +143,7 @@ namespace MelvaVan
     /// Same subscription rules as _IMRPIEvents_EventProvider; only the event interface and the
     /// handler and sink helper types differ.
     /// </summary>
-    internal sealed class _IMRHVEvents_EventProvider : _IMRHVEvents_Event, IDisposable
+    internal sealed partial class _IMRHVEvents_EventProvider : _IMRHVEvents_Event, IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
@@ -219,7 +219,7 @@ namespace MelvaVan
         }
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }
@@ -228,7 +228,7 @@ namespace MelvaVan
     /// Same subscription rules as _IMRPIEvents_EventProvider; only the event interface and the
     /// handler and sink helper types differ.
     /// </summary>
-    internal sealed class _IMRCEEvents_EventProvider : _IMRCEEvents_Event, IDisposable
+    internal sealed partial class _IMRCEEvents_EventProvider : _IMRCEEvents_Event, IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
@@ -304,7 +304,7 @@ namespace MelvaVan
         }
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }
@@ -313,7 +313,7 @@ namespace MelvaVan
     /// Same subscription rules as _IMRPIEvents_EventProvider; only the event interface and the
     /// handler and sink helper types differ.
     /// </summary>
-    internal sealed class _IALTLOGEvents_EventProvider : _IALTLOGEvents_Event, IDisposable
+    internal sealed partial class _IALTLOGEvents_EventProvider : _IALTLOGEvents_Event, IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
@@ -389,7 +389,7 @@ namespace MelvaVan
         }
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }
@@ -398,7 +398,7 @@ namespace MelvaVan
     /// Same subscription rules as _IMRPIEvents_EventProvider; only the event interface and the
     /// handler and sink helper types differ.
     /// </summary>
-    internal sealed class _IMRPXEvents_EventProvider : _IMRPXEvents_Event, IDisposable
+    internal sealed partial class _IMRPXEvents_EventProvider : _IMRPXEvents_Event, IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
@@ -474,7 +474,7 @@ namespace MelvaVan
         }
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }
@@ -483,7 +483,7 @@ namespace MelvaVan
     /// Same subscription rules as _IMRPIEvents_EventProvider; only the event interface and the
     /// handler and sink helper types differ.
     /// </summary>
-    internal sealed class _IPHVIEvents_EventProvider : _IPHVIEvents_Event, IDisposable
+    internal sealed partial class _IPHVIEvents_EventProvider : _IPHVIEvents_Event, IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
@@ -559,7 +559,7 @@ namespace MelvaVan
         }
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }
@@ -568,7 +568,7 @@ namespace MelvaVan
     /// Same subscription rules as _IMRPIEvents_EventProvider; only the event interface and the
     /// handler and sink helper types differ.
     /// </summary>
-    internal sealed class _IMINUIDEvents_EventProvider : _IMINUIDEvents_Event, IDisposable
+    internal sealed partial class _IMINUIDEvents_EventProvider : _IMINUIDEvents_Event, IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
@@ -644,7 +644,7 @@ namespace MelvaVan
         }
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }
@@ -653,7 +653,7 @@ namespace MelvaVan
     /// Same subscription rules as _IMRPIEvents_EventProvider; only the event interface and the
     /// handler and sink helper types differ.
     /// </summary>
-    internal sealed class _IMRGLEvents_EventProvider : _IMRGLEvents_Event, IDisposable
+    internal sealed partial class _IMRGLEvents_EventProvider : _IMRGLEvents_Event, IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
@@ -729,7 +729,7 @@ namespace MelvaVan
         }
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }

@@ -174,6 +174,8 @@ namespace MelvaVan {
         [System.Runtime.InteropServices.DispIdAttribute(19)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.InAttribute()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRZLEvents_onErrorEventHandler onError;
     }
 
     
@@ -258,6 +260,8 @@ namespace MelvaVan {
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.InAttribute()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRZPEvents_onErrorEventHandler onError;
     }
 
     
@@ -348,5 +352,7 @@ namespace MelvaVan {
         [System.Runtime.InteropServices.DispIdAttribute(15)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.InAttribute()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPHHPEvents_onErrorEventHandler onError;
     }
 }

@@ -15,15 +15,6 @@ namespace MelvaVan
     }
     
     /// <summary>
-    /// This is an empty event interface. Its Guid is what the connection point uses, so keep it
-    /// unchanged even though it declares no members.
-    /// </summary>
-    [System.Runtime.InteropServices.GuidAttribute("55924390-6095-4E96-8C6E-F5D46D46E0BB")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
-    public interface _IPHVIEvents {
-    }
-    
-    /// <summary>
     /// Declared ComImport with extern InternalCall members, so no method body runs in .NET and each
     /// call goes to the registered COM object. The Guid here must match the registered class ID or
     /// creation fails.
@@ -87,17 +78,14 @@ namespace MelvaVan
         
         [MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPHVIEvents_onErrorEventHandler onError;
     }
     
     [System.Runtime.InteropServices.CoClassAttribute(typeof(PPACTPClass))]
     [System.Runtime.InteropServices.GuidAttribute("67F849E8-EDDF-4D4F-8937-FE5E1338298E")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(64)))]
     public interface PPACTP : IPPACTP {
-    }
-    
-    [System.Runtime.InteropServices.GuidAttribute("418C67F9-CBE8-406E-8AF1-6327E527FCC6")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
-    public interface _IPPACTPEvents {
     }
     
     /// <summary>
@@ -175,17 +163,14 @@ namespace MelvaVan
         
         [MethodImpl(MethodImplOptions.InternalCall), DispId(18)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPACTPEvents_onErrorEventHandler onError;
     }
     
     [System.Runtime.InteropServices.CoClassAttribute(typeof(PPAGERClass))]
     [System.Runtime.InteropServices.GuidAttribute("9839EA6C-62FF-4CA3-BAAA-C2E212A7C0BA")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(64)))]
     public interface PPAGER : IPPAGER {
-    }
-    
-    [System.Runtime.InteropServices.GuidAttribute("F9FBE7E3-28D3-4C9D-A198-6630D690E3CC")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
-    public interface _IPPAGEREvents {
     }
     
     /// <summary>
@@ -250,17 +235,14 @@ namespace MelvaVan
         
         [MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPAGEREvents_onErrorEventHandler onError;
     }
     
     [System.Runtime.InteropServices.CoClassAttribute(typeof(PPAGEXClass))]
     [System.Runtime.InteropServices.GuidAttribute("676EC3D8-95A9-4D7A-9A4D-024BDC29A9A7")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(64)))]
     public interface PPAGEX : IPPAGEX {
-    }
-    
-    [System.Runtime.InteropServices.GuidAttribute("3D242C49-16B2-4C12-88D5-2A2FB41A6A0D")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
-    public interface _IPPAGEXEvents {
     }
     
     /// <summary>
@@ -321,5 +303,7 @@ namespace MelvaVan
         
         [MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPAGEXEvents_onErrorEventHandler onError;
     }
 }

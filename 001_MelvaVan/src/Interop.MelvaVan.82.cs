@@ -122,6 +122,8 @@ namespace MelvaVan {
         [DispId(15)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPCARAEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -213,6 +215,8 @@ namespace MelvaVan {
         [DispId(14)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPCAREEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -298,6 +302,8 @@ namespace MelvaVan {
         [DispId(14)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPCARNEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -409,5 +415,7 @@ namespace MelvaVan {
         [DispId(17)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPCARREvents_onErrorEventHandler onError;
     }
 }

@@ -83,6 +83,8 @@ namespace MelvaVan
         [DispId(14)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPCARXEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -154,6 +156,8 @@ namespace MelvaVan
         [DispId(14)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPCATGEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -257,5 +261,7 @@ namespace MelvaVan
         [DispId(0x12)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPCENCEvents_onErrorEventHandler onError;
     }
 }

@@ -118,6 +118,8 @@ namespace MelvaVan
         [DispId(16)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In()] MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPEFTDEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -218,6 +220,8 @@ namespace MelvaVan
         [DispId(17)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In()] MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPEFTPEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -312,5 +316,7 @@ namespace MelvaVan
         [DispId(16)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In()] MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPEVNTEvents_onErrorEventHandler onError;
     }
 }

@@ -110,6 +110,8 @@ namespace MelvaVan
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.InAttribute()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPFVFTEvents_onErrorEventHandler onError;
     }
     
     /// <summary>
@@ -206,6 +208,8 @@ namespace MelvaVan
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.InAttribute()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPFVLUEvents_onErrorEventHandler onError;
     }
     
     /// <summary>
@@ -325,6 +329,8 @@ namespace MelvaVan
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(16)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.InAttribute()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPGDAYEvents_onErrorEventHandler onError;
     }
     
     /// <summary>
@@ -414,5 +420,7 @@ namespace MelvaVan
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.InAttribute()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPGUIDEvents_onErrorEventHandler onError;
     }
 }

@@ -65,5 +65,7 @@ namespace MelvaVan
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
         [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void DeleteRecords([In, MarshalAs(UnmanagedType.Interface)] ref ADODB.Recordset rsPPMESX);
+
+        public virtual extern event _IPPMESXEvents_onErrorEventHandler onError;
     }
 }

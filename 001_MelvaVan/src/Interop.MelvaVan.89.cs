@@ -91,6 +91,8 @@ namespace MelvaVan {
         [System.Runtime.InteropServices.DispIdAttribute(16)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.In()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum) ;
+
+        public virtual extern event _IPPPRACEvents_onErrorEventHandler onError;
     }
     
     /// <summary>
@@ -171,6 +173,8 @@ namespace MelvaVan {
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.In()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum) ;
+
+        public virtual extern event _IPPPRAXEvents_onErrorEventHandler onError;
     }
     
     /// <summary>
@@ -249,5 +253,7 @@ namespace MelvaVan {
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.In()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum) ;
+
+        public virtual extern event _IPPPRCREvents_onErrorEventHandler onError;
     }
 }

@@ -164,6 +164,8 @@ namespace MelvaVan {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(15)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.In()] MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPROSPEvents_onErrorEventHandler onError;
     }
     
     /// <summary>
@@ -307,6 +309,8 @@ namespace MelvaVan {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(16)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.In()] MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPROSTEvents_onErrorEventHandler onError;
     }
     
     /// <summary>
@@ -436,5 +440,7 @@ namespace MelvaVan {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(16)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.In()] MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPRXEREvents_onErrorEventHandler onError;
     }
 }

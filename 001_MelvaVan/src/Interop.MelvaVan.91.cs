@@ -179,6 +179,8 @@ namespace MelvaVan {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState(
             [In()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPXSQAEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -294,6 +296,8 @@ namespace MelvaVan {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState(
             [In()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPXSYOEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -421,6 +425,8 @@ namespace MelvaVan {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState(
             [In()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPXSYSEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -553,5 +559,7 @@ namespace MelvaVan {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState(
             [In()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _ISCLGEvents_onErrorEventHandler onError;
     }
 }

@@ -102,6 +102,8 @@ namespace MelvaVan
         public extern virtual void CloseTable();
         [DispId(0x12), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public extern virtual void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IASSGEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -171,6 +173,8 @@ namespace MelvaVan
         public extern virtual void CloseTable();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x12)]
         public extern virtual void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IASSXEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -230,5 +234,7 @@ namespace MelvaVan
         /// </summary>
         [DispId(15), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public extern virtual void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IASTLEvents_onErrorEventHandler onError;
     }
 }

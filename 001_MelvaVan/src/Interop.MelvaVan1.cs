@@ -81,5 +81,7 @@ namespace MelvaVan
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
         [DispId(17), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int GetRecordCount();
+
+        public virtual extern event _IPPMRECEvents_onErrorEventHandler onError;
     }
 }

@@ -66,5 +66,7 @@ namespace MelvaVan
         /// </summary>
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void UpdateRecords([In] int key, [In, Out] ref int posStatus, [In, MarshalAs(UnmanagedType.Interface)] ref ADODB.Recordset rsPPNTOP);
+
+        public virtual extern event _IPPNTOPEvents_onErrorEventHandler onError;
     }
 }

@@ -99,6 +99,8 @@ namespace MelvaVan
         [DispId(15)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPLISTEvents_onErrorEventHandler onError;
     }
 
     [Guid("2C853574-9078-42E2-A29B-478473497E51")]
@@ -179,6 +181,8 @@ namespace MelvaVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(15)]
         public extern virtual void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPMDCDEvents_onErrorEventHandler onError;
     }
 
     [Guid("2B582588-3DD9-42F3-AA86-21532B3A9E35")]
@@ -280,5 +284,7 @@ namespace MelvaVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(16)]
         public extern virtual void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPMDDREvents_onErrorEventHandler onError;
     }
 }

@@ -161,5 +161,7 @@ namespace MelvaVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState(
             [In()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRALEvents_onErrorEventHandler onError;
     }
 }

@@ -138,5 +138,7 @@ namespace MelvaVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState(
             [In()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRAPEvents_onErrorEventHandler onError;
     }
 }

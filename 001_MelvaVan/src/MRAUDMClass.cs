@@ -63,5 +63,7 @@ namespace MelvaVan
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(15)]
 		public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+		public virtual extern event _IMRAUDMEvents_onErrorEventHandler onError;
 	}
 }

@@ -71,5 +71,7 @@ namespace MelvaVan
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(16)]
 		public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+		public virtual extern event _IMRAUDTEvents_onErrorEventHandler onError;
 	}
 }

@@ -147,5 +147,7 @@ namespace MelvaVan
         [System.Runtime.InteropServices.DispId(16)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.In] MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRCEEvents_onErrorEventHandler onError;
     }
 }

@@ -163,5 +163,7 @@ namespace MelvaVan
         [System.Runtime.InteropServices.DispId(19)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.In] MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRCIEvents_onErrorEventHandler onError;
     }
 }

@@ -91,5 +91,7 @@ namespace MelvaVan
 		[DispId(14)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+		public virtual extern event _IMRDMEvents_onErrorEventHandler onError;
 	}
 }

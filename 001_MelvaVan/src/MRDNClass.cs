@@ -91,5 +91,7 @@ namespace MelvaVan
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(14)]
 		public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+		public virtual extern event _IMRDNEvents_onErrorEventHandler onError;
 	}
 }

@@ -106,5 +106,7 @@ namespace MelvaVan
 		[DispId(16)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+		public virtual extern event _IMRDNDCEvents_onErrorEventHandler onError;
 	}
 }

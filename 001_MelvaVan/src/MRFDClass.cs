@@ -67,5 +67,7 @@ namespace MelvaVan
         /// </summary>
         [DispId(15)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRFDEvents_onErrorEventHandler onError;
     }
 }

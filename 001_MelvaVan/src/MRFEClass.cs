@@ -91,5 +91,7 @@ namespace MelvaVan
         public virtual extern void CloseTable();
         [DispId(0x13)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRFEEvents_onErrorEventHandler onError;
     }
 }

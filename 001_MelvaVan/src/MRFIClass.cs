@@ -69,5 +69,7 @@ namespace MelvaVan
         public virtual extern void CloseTable();
         [DispId(15)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRFIEvents_onErrorEventHandler onError;
     }
 }

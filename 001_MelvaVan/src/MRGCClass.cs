@@ -108,5 +108,7 @@ namespace MelvaVan
         [global::System.Runtime.InteropServices.DispId(15)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([global::System.Runtime.InteropServices.In()] global::MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRGCEvents_onErrorEventHandler onError;
     }
 }

@@ -69,5 +69,7 @@ namespace MelvaVan
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRGEEvents_onErrorEventHandler onError;
     }
 }

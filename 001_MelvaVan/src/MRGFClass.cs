@@ -66,5 +66,7 @@ namespace MelvaVan
         /// </summary>
         [DispId(0x10), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRGFEvents_onErrorEventHandler onError;
     }
 }

@@ -119,5 +119,7 @@ namespace MelvaVan
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(16)]
         public virtual extern void SetPreemptiveReleaseState([global::System.Runtime.InteropServices.In()] global::MelvaVan.dpPreemptiveReleaseEnum @ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRGUEvents_onErrorEventHandler onError;
     }
 }

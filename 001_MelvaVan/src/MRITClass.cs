@@ -188,5 +188,7 @@ namespace MelvaVan
         [System.Runtime.InteropServices.DispId(18)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRITEvents_onErrorEventHandler onError;
     }
 }

@@ -132,5 +132,7 @@ namespace MelvaVan
         [System.Runtime.InteropServices.DispId(15)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRIXEvents_onErrorEventHandler onError;
     }
 }

@@ -90,5 +90,7 @@ namespace MelvaVan
 
         [DispId(15), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRLNEvents_onErrorEventHandler onError;
     }
 }

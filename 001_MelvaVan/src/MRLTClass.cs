@@ -97,5 +97,7 @@ namespace MelvaVan
 
         [DispId(0x11), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRLTEvents_onErrorEventHandler onError;
     }
 }

@@ -148,5 +148,7 @@ namespace MelvaVan
         [DispId(15)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMROAEvents_onErrorEventHandler onError;
     }
 }

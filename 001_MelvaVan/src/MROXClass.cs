@@ -62,5 +62,7 @@ namespace MelvaVan
         public virtual extern void DeleteRecords([In, MarshalAs(UnmanagedType.Interface)] ref Recordset rsMROX);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(9)]
         public virtual extern void PutRecords([In, MarshalAs(UnmanagedType.Interface)] ref Recordset rsMROX);
+
+        public virtual extern event _IMROXEvents_onErrorEventHandler onError;
     }
 }

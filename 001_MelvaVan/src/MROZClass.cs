@@ -75,5 +75,7 @@ namespace MelvaVan
         public virtual extern void DeleteRecords([In, MarshalAs(UnmanagedType.Interface)] ref Recordset rsMROZ);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(9)]
         public virtual extern void PutRecords([In, MarshalAs(UnmanagedType.Interface)] ref Recordset rsMROZ);
+
+        public virtual extern event _IMROZEvents_onErrorEventHandler onError;
     }
 }

@@ -80,5 +80,7 @@ namespace MelvaVan
         public virtual extern void DeleteRecords([In, MarshalAs(UnmanagedType.Interface)] ref Recordset rsMRPA);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(10)]
         public virtual extern void PutRecords([In, MarshalAs(UnmanagedType.Interface)] ref Recordset rsMRPA);
+
+        public virtual extern event _IMRPAEvents_onErrorEventHandler onError;
     }
 }

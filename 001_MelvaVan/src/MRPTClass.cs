@@ -124,5 +124,7 @@ namespace MelvaVan
         [DispId(16)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRPTEvents_onErrorEventHandler onError;
     }
 }

@@ -108,5 +108,6 @@ namespace MelvaVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
 
+        public virtual extern event _IMRPXEvents_onErrorEventHandler onError;
     }
 }

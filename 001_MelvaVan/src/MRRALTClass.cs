@@ -88,5 +88,7 @@ namespace MelvaVan
 		[DispId(15)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+		public virtual extern event _IMRRALTEvents_onErrorEventHandler onError;
 	}
 }

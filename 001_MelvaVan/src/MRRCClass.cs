@@ -115,5 +115,7 @@ namespace MelvaVan
 		[DispId(18)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+		public virtual extern event _IMRRCEvents_onErrorEventHandler onError;
 	}
 }

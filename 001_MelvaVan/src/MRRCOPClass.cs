@@ -88,5 +88,7 @@ namespace MelvaVan
         /// </summary>
         [DispId(16)]
         public virtual extern void SetPreemptiveReleaseState([In()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRRCOPEvents_onErrorEventHandler onError;
     }
 }

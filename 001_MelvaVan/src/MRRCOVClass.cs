@@ -78,5 +78,7 @@ namespace MelvaVan
         
         [DispId(15)]
         public virtual extern void SetPreemptiveReleaseState([In()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRRCOVEvents_onErrorEventHandler onError;
     }
 }

@@ -76,5 +76,7 @@ namespace MelvaVan
         
         [DispId(14)]
         public virtual extern void SetPreemptiveReleaseState([In()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRRFEvents_onErrorEventHandler onError;
     }
 }

@@ -98,5 +98,7 @@ namespace MelvaVan {
         [DispId(17)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRRSEvents_onErrorEventHandler onError;
     }
 }

@@ -82,5 +82,7 @@ namespace MelvaVan
         public virtual extern void CloseTable();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRRVEvents_onErrorEventHandler onError;
     }
 }

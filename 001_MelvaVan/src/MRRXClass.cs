@@ -88,5 +88,7 @@ namespace MelvaVan
         /// </summary>
         [DispId(0x13), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRRXEvents_onErrorEventHandler onError;
     }
 }

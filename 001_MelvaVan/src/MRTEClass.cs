@@ -148,5 +148,7 @@ namespace MelvaVan
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(18)]
         public virtual extern void SetPreemptiveReleaseState([global::System.Runtime.InteropServices.InAttribute()] MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRTEEvents_onErrorEventHandler onError;
     }
 }

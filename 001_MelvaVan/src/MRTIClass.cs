@@ -125,5 +125,7 @@ namespace MelvaVan
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(17)]
         public virtual extern void SetPreemptiveReleaseState([global::System.Runtime.InteropServices.InAttribute()] MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRTIEvents_onErrorEventHandler onError;
     }
 }

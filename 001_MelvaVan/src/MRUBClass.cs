@@ -100,5 +100,7 @@ namespace MelvaVan
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(14)]
         public virtual extern void SetPreemptiveReleaseState([In()] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRUBEvents_onErrorEventHandler onError;
     }
 }

@@ -168,6 +168,8 @@ namespace MelvaVan {
         public virtual extern void SetPreemptiveReleaseState(
                         [System.Runtime.InteropServices.InAttribute()] 
                         dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IARADJCEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -342,6 +344,8 @@ namespace MelvaVan {
         public virtual extern void SetPreemptiveReleaseState(
                         [System.Runtime.InteropServices.InAttribute()] 
                         dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IARADXREvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -560,5 +564,7 @@ namespace MelvaVan {
         public virtual extern void SetPreemptiveReleaseState(
                         [System.Runtime.InteropServices.InAttribute()] 
                         dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IARAJCDEvents_onErrorEventHandler onError;
     }
 }

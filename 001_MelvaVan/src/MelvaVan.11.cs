@@ -136,6 +136,8 @@ namespace MelvaVan
         [DispId(18)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IARPYCDEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -227,6 +229,8 @@ namespace MelvaVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(15)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IARSFDBEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -327,5 +331,7 @@ namespace MelvaVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(16)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IARSFIREvents_onErrorEventHandler onError;
     }
 }

@@ -129,7 +129,7 @@ namespace MelvaVan
 		{
 			// Dispose runs the same cleanup as finalization, then suppresses the finalizer so that
 			// cleanup does not run a second time.
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -230,7 +230,7 @@ namespace MelvaVan
 		
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -330,7 +330,7 @@ namespace MelvaVan
 		
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -430,7 +430,7 @@ namespace MelvaVan
 		
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -530,7 +530,7 @@ namespace MelvaVan
 		
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -630,7 +630,7 @@ namespace MelvaVan
 		
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -730,7 +730,7 @@ namespace MelvaVan
 		
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -830,7 +830,7 @@ namespace MelvaVan
 		
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}

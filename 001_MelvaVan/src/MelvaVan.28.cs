@@ -114,6 +114,8 @@ namespace MelvaVan
 		[DispId(17)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+		public virtual extern event _IMROIEvents_onErrorEventHandler onError;
 	}
 }
 namespace MelvaVan
@@ -203,6 +205,8 @@ namespace MelvaVan
 		[DispId(15)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+		public virtual extern event _IMROINSEvents_onErrorEventHandler onError;
 	}
 }
 namespace MelvaVan
@@ -316,5 +320,7 @@ namespace MelvaVan
 		[DispId(17)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+		public virtual extern event _IMROKEvents_onErrorEventHandler onError;
 	}
 }

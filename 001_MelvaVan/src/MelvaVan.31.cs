@@ -94,6 +94,8 @@ namespace MelvaVan
         [DispId(0x10)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRPLEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -172,6 +174,8 @@ namespace MelvaVan
         [DispId(15)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRPNEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -242,5 +246,7 @@ namespace MelvaVan
         [DispId(14)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IMRPPEvents_onErrorEventHandler onError;
     }
 }

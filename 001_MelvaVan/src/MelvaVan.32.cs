@@ -71,6 +71,8 @@ namespace MelvaVan
         public virtual extern void DeleteRecords([In, MarshalAs(UnmanagedType.Interface)] ref ADODB.Recordset rsPPMDIN);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
         public virtual extern void PutRecords([In, MarshalAs(UnmanagedType.Interface)] ref ADODB.Recordset rsPPMDIN);
+
+        public virtual extern event _IPPMDINEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -123,6 +125,8 @@ namespace MelvaVan
         public virtual extern void CloseTable();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPMDDSEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -171,6 +175,8 @@ namespace MelvaVan
         public virtual extern void DeleteRecords([In, MarshalAs(UnmanagedType.Interface)] ref ADODB.Recordset rsPPMDOR);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
         public virtual extern void PutRecords([In, MarshalAs(UnmanagedType.Interface)] ref ADODB.Recordset rsPPMDOR);
+
+        public virtual extern event _IPPMDOREvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -220,6 +226,8 @@ namespace MelvaVan
         public virtual extern void CloseTable();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPMDNMEvents_onErrorEventHandler onError;
     }
 
 }

@@ -161,6 +161,8 @@ namespace MelvaVan {
         /// </summary>
         [DispId(19)]
         public virtual extern void SetPreemptiveReleaseState([In()] MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPPREGEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -257,6 +259,8 @@ namespace MelvaVan {
         
         [DispId(15)]
         public virtual extern void SetPreemptiveReleaseState([In()] MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPPREHEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -358,5 +362,7 @@ namespace MelvaVan {
         
         [DispId(16)]
         public virtual extern void SetPreemptiveReleaseState([In()] MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPPRGPEvents_onErrorEventHandler onError;
     }
 }

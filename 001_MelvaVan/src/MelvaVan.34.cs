@@ -115,6 +115,8 @@ namespace MelvaVan
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(17)]
 		public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+		public virtual extern event _IPPPTPMEvents_onErrorEventHandler onError;
 	}
 
 	/// <summary>
@@ -216,6 +218,8 @@ namespace MelvaVan
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(16)]
 		public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+		public virtual extern event _IPPRFRFEvents_onErrorEventHandler onError;
 	}
 
 	/// <summary>
@@ -307,5 +311,7 @@ namespace MelvaVan
 		[DispId(15)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+		public virtual extern event _IPPROSCEvents_onErrorEventHandler onError;
 	}
 }

@@ -68,6 +68,8 @@ namespace MelvaVan
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPTREEEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -149,5 +151,7 @@ namespace MelvaVan
         public virtual extern void CloseTable();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(20)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPTRTQEvents_onErrorEventHandler onError;
     }
 }

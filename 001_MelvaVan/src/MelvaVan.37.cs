@@ -18,57 +18,6 @@ namespace MelvaVan
     }
     
     
-    /// <summary>
-    /// Calls go out by DispId, so each DispId here must match the type library's; the gap between 1
-    /// and 8 is taken as the library defines it and must not be renumbered.
-    /// </summary>
-    [TypeLibType(((short)(256)))]
-    [Guid("44725BEF-1C5D-4382-B112-B98EE26CEC49")]
-    public interface IdpMain
-    {
-        
-        /// <summary>
-        /// All four values are out parameters and describe the most recent error; reading them does
-        /// not depend on any event having been raised.
-        /// </summary>
-        [DispId(1)]
-        void GetErrorInfo([Out] out int ErrorType, [Out] out int RetVal, [Out] out int Module, [Out] out int Call);
-        
-        [return : MarshalAs(UnmanagedType.BStr)]
-        [DispId(8)]
-        string LongToDate([In] int date);
-        
-        [DispId(9)]
-        int DateToLong([In] [MarshalAs(UnmanagedType.BStr)] string date);
-        
-        [return : MarshalAs(UnmanagedType.BStr)]
-        [DispId(10)]
-        string LongToTime([In] int time);
-        
-        [DispId(11)]
-        int TimeToLong([In] [MarshalAs(UnmanagedType.BStr)] string time);
-        
-        [return : MarshalAs(UnmanagedType.BStr)]
-        [DispId(12)]
-        string DoubleToCurrency([In] double currency);
-        
-        [DispId(13)]
-        double CurrencyToDouble([In] [MarshalAs(UnmanagedType.BStr)] string currency);
-        
-        [DispId(14)]
-        void CloseAllTables();
-        
-        /// <summary>
-        /// Both this method and SetPreemptiveState take the same enum and are exposed as separate
-        /// dispatch entries; neither one forwards to the other on the managed side.
-        /// </summary>
-        [DispId(15)]
-        void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
-        
-        [DispId(16)]
-        void SetPreemptiveState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
-    }
-    
     [ComImport()]
     [TypeLibType(((short)(2)))]
     [Guid("5C984500-DA8D-4F8D-9892-437E020B5848")]
@@ -123,6 +72,8 @@ namespace MelvaVan
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(16)]
         public virtual extern void SetPreemptiveState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IdpMainEvents_onErrorEventHandler onError;
     }
     
     [ComImport()]

@@ -160,7 +160,7 @@ namespace MelvaVan {
         /// second time from the garbage collector.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -280,7 +280,7 @@ namespace MelvaVan {
         /// Calls Finalize, then suppresses the finalizer so it does not run twice.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -399,7 +399,7 @@ namespace MelvaVan {
         /// Calls Finalize, then suppresses the finalizer so it does not run twice.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -518,7 +518,7 @@ namespace MelvaVan {
         /// Calls Finalize, then suppresses the finalizer so it does not run twice.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -637,7 +637,7 @@ namespace MelvaVan {
         /// Calls Finalize, then suppresses the finalizer so it does not run twice.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -756,7 +756,7 @@ namespace MelvaVan {
         /// Calls Finalize, then suppresses the finalizer so it does not run twice.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -875,7 +875,7 @@ namespace MelvaVan {
         /// Calls Finalize, then suppresses the finalizer so it does not run twice.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -994,7 +994,7 @@ namespace MelvaVan {
         /// Calls Finalize, then suppresses the finalizer so it does not run twice.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -102,7 +102,7 @@ namespace MelvaVan {
 		/// the finalizer thread.
 		/// </summary>
 		public void Dispose() {
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -178,7 +178,7 @@ namespace MelvaVan {
 		}
 
 		public void Dispose() {
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -254,7 +254,7 @@ namespace MelvaVan {
 		}
 
 		public void Dispose() {
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -330,7 +330,7 @@ namespace MelvaVan {
 		}
 
 		public void Dispose() {
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -406,7 +406,7 @@ namespace MelvaVan {
 		}
 
 		public void Dispose() {
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -482,7 +482,7 @@ namespace MelvaVan {
 		}
 
 		public void Dispose() {
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -558,7 +558,7 @@ namespace MelvaVan {
 		}
 
 		public void Dispose() {
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}

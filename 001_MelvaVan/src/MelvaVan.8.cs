@@ -114,7 +114,7 @@ namespace MelvaVan
 			
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -208,7 +208,7 @@ namespace MelvaVan
 			
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -302,7 +302,7 @@ namespace MelvaVan
 			
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -396,7 +396,7 @@ namespace MelvaVan
 			
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -490,7 +490,7 @@ namespace MelvaVan
 			
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -584,7 +584,7 @@ namespace MelvaVan
 			
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -678,7 +678,7 @@ namespace MelvaVan
 			
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -772,7 +772,7 @@ namespace MelvaVan
 			
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}

@@ -2,13 +2,6 @@ namespace MelvaVan {
     using System.Runtime.InteropServices;
     
     
-    // INTERFACE: IPPPROCEvents Source Interface
-    [ComImportAttribute()]
-    [GuidAttribute("9A6A1AC9-63EA-4C37-95A5-8B2525776C52")]
-    [TypeLibTypeAttribute(((short)4112))]
-    internal interface _IPPPROCEvents {
-    }
-    
     // EVENT PROVIDER CLASS FOR IPPPROCEvents Source Interface
     internal sealed partial class _IPPPROCEvents_EventProvider : _IPPPROCEvents_Event, System.IDisposable {
         
@@ -135,7 +128,7 @@ namespace MelvaVan {
         public void Dispose() {
             // SuppressFinalize after the explicit call keeps the finalizer from running the same
             // cleanup again at collection.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -154,31 +147,29 @@ namespace MelvaVan {
         /// detach.
         /// </summary>
         public _IPPPROCEvents_onErrorEventHandler m_onErrorDelegate;
+        
+        public void onError(int ErrorType, int moduleNumber, int returnVal, int callNumber, string msg) {
+            if ((m_onErrorDelegate != null)) {
+                m_onErrorDelegate(ErrorType, moduleNumber, returnVal, callNumber, msg);
+            }
+        }
     }
     
-    // EVENT HANDLER DELEGATE FOR IPPPROCEvents Source Interface
-    internal delegate void _IPPPROCEvents_onErrorEventHandler(ref object[] errorMessage, ref short errorDetected);
-    
     // EVENT CLASS FOR IPPPROCEvents Source Interface
-    internal interface _IPPPROCEvents_Event {
+    [ComEventInterface(typeof(_IPPPROCEvents), typeof(_IPPPROCEvents_EventProvider))]
+    public interface _IPPPROCEvents_Event {
         
-        /// <summary>
-        /// Each call makes a separate connection, so adding one handler twice yields two
-        /// subscriptions.
-        /// </summary>
-        void add_onError(_IPPPROCEvents_onErrorEventHandler handler);
-        
-        /// <summary>
-        /// Detaches one subscription of an equal handler; an unknown handler is ignored.
-        /// </summary>
-        void remove_onError(_IPPPROCEvents_onErrorEventHandler handler);
+        event _IPPPROCEvents_onErrorEventHandler onError;
     }
 
     // INTERFACE: IMRHZEvents Source Interface
     [ComImportAttribute()]
     [GuidAttribute("F194A224-3ADD-4517-B9E7-DCF39F1AEF8F")]
     [TypeLibTypeAttribute(((short)4112))]
-    internal interface _IMRHZEvents {
+    public interface _IMRHZEvents {
+        
+        [DispId(1)]
+        void onError(ref object[] errorMessage, ref short errorDetected);
     }
 
     // EVENT PROVIDER CLASS FOR IMRHZEvents Source Interface
@@ -284,7 +275,7 @@ namespace MelvaVan {
 
         public void Dispose() {
             // SuppressFinalize keeps the finalizer from repeating this cleanup.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }        
     }
@@ -296,24 +287,22 @@ namespace MelvaVan {
         public int m_dwCookie;
         
         public _IMRHZEvents_onErrorEventHandler m_onErrorDelegate;
+        
+        public void onError(ref object[] errorMessage, ref short errorDetected) {
+            if ((m_onErrorDelegate != null)) {
+                m_onErrorDelegate(ref errorMessage, ref errorDetected);
+            }
+        }
     }
     
     // EVENT HANDLER DELEGATE FOR IMRHZEvents Source Interface
-    internal delegate void _IMRHZEvents_onErrorEventHandler(ref object[] errorMessage, ref short errorDetected);
+    public delegate void _IMRHZEvents_onErrorEventHandler(ref object[] errorMessage, ref short errorDetected);
     
     // EVENT CLASS FOR IMRHZEvents Source Interface
-    internal interface _IMRHZEvents_Event {
+    [ComEventInterface(typeof(_IMRHZEvents), typeof(_IMRHZEvents_EventProvider))]
+    public interface _IMRHZEvents_Event {
         
-        void add_onError(_IMRHZEvents_onErrorEventHandler handler);
-        
-        void remove_onError(_IMRHZEvents_onErrorEventHandler handler);
-    }
-
-    // INTERFACE: IMROKEvents Source Interface
-    [ComImportAttribute()]
-    [GuidAttribute("DED48EC1-4326-4D9C-A120-F1F900199E86")]
-    [TypeLibTypeAttribute(((short)4112))]
-    internal interface _IMROKEvents {
+        event _IMRHZEvents_onErrorEventHandler onError;
     }
 
     // EVENT PROVIDER CLASS FOR IMROKEvents Source Interface
@@ -419,7 +408,7 @@ namespace MelvaVan {
 
         public void Dispose() {
             // SuppressFinalize keeps the finalizer from repeating this cleanup.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }        
     }
@@ -431,24 +420,19 @@ namespace MelvaVan {
         public int m_dwCookie;
         
         public _IMROKEvents_onErrorEventHandler m_onErrorDelegate;
+        
+        public void onError(System.Int32 ErrorType, System.Int32 moduleNumber, System.Int32 returnVal, System.Int32 callNumber, System.String msg) {
+            if ((m_onErrorDelegate != null)) {
+                m_onErrorDelegate(ErrorType, moduleNumber, returnVal, callNumber, msg);
+            }
+        }
     }
-    
-    // EVENT HANDLER DELEGATE FOR IMROKEvents Source Interface
-    internal delegate void _IMROKEvents_onErrorEventHandler(ref object[] errorMessage, ref short errorDetected);
     
     // EVENT CLASS FOR IMROKEvents Source Interface
-    internal interface _IMROKEvents_Event {
+    [ComEventInterface(typeof(_IMROKEvents), typeof(_IMROKEvents_EventProvider))]
+    public interface _IMROKEvents_Event {
         
-        void add_onError(_IMROKEvents_onErrorEventHandler handler);
-        
-        void remove_onError(_IMROKEvents_onErrorEventHandler handler);
-    }
-
-    // INTERFACE: IASGPEvents Source Interface
-    [ComImportAttribute()]
-    [GuidAttribute("1FEADA97-9E3F-419B-BB6D-59787A3F4EF5")]
-    [TypeLibTypeAttribute(((short)4112))]
-    internal interface _IASGPEvents {
+        event _IMROKEvents_onErrorEventHandler onError;
     }
 
     // EVENT PROVIDER CLASS FOR IASGPEvents Source Interface
@@ -554,7 +538,7 @@ namespace MelvaVan {
 
         public void Dispose() {
             // SuppressFinalize keeps the finalizer from repeating this cleanup.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }        
     }
@@ -566,24 +550,19 @@ namespace MelvaVan {
         public int m_dwCookie;
         
         public _IASGPEvents_onErrorEventHandler m_onErrorDelegate;
+        
+        public void onError(int ErrorType, int moduleNumber, int returnVal, int callNumber, string msg) {
+            if ((m_onErrorDelegate != null)) {
+                m_onErrorDelegate(ErrorType, moduleNumber, returnVal, callNumber, msg);
+            }
+        }
     }
-    
-    // EVENT HANDLER DELEGATE FOR IASGPEvents Source Interface
-    internal delegate void _IASGPEvents_onErrorEventHandler(ref object[] errorMessage, ref short errorDetected);
     
     // EVENT CLASS FOR IASGPEvents Source Interface
-    internal interface _IASGPEvents_Event {
+    [ComEventInterface(typeof(_IASGPEvents), typeof(_IASGPEvents_EventProvider))]
+    public interface _IASGPEvents_Event {
         
-        void add_onError(_IASGPEvents_onErrorEventHandler handler);
-        
-        void remove_onError(_IASGPEvents_onErrorEventHandler handler);
-    }
-
-    // INTERFACE: IASTLEvents Source Interface
-    [ComImportAttribute()]
-    [GuidAttribute("D40F9262-3EB3-11DB-A98B-0800200C9A66")]
-    [TypeLibTypeAttribute(((short)4112))]
-    internal interface _IASTLEvents {
+        event _IASGPEvents_onErrorEventHandler onError;
     }
 
     // EVENT PROVIDER CLASS FOR IASTLEvents Source Interface
@@ -689,7 +668,7 @@ namespace MelvaVan {
 
         public void Dispose() {
             // SuppressFinalize keeps the finalizer from repeating this cleanup.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -701,24 +680,19 @@ namespace MelvaVan {
         public int m_dwCookie;
         
         public _IASTLEvents_onErrorEventHandler m_onErrorDelegate;
+        
+        public void onError(int ErrorType, int moduleNumber, int returnVal, int callNumber, string msg) {
+            if ((m_onErrorDelegate != null)) {
+                m_onErrorDelegate(ErrorType, moduleNumber, returnVal, callNumber, msg);
+            }
+        }
     }
-    
-    // EVENT HANDLER DELEGATE FOR IASTLEvents Source Interface
-    internal delegate void _IASTLEvents_onErrorEventHandler(ref object[] errorMessage, ref short errorDetected);
     
     // EVENT CLASS FOR IASTLEvents Source Interface
-    internal interface _IASTLEvents_Event {
+    [ComEventInterface(typeof(_IASTLEvents), typeof(_IASTLEvents_EventProvider))]
+    public interface _IASTLEvents_Event {
         
-        void add_onError(_IASTLEvents_onErrorEventHandler handler);
-        
-        void remove_onError(_IASTLEvents_onErrorEventHandler handler);
-    }
-
-    // INTERFACE: IMRSPEvents Source Interface
-    [ComImportAttribute()]
-    [GuidAttribute("85FFD0EA-8910-4255-950D-67DF4DD9962E")]
-    [TypeLibTypeAttribute(((short)4112))]
-    internal interface _IMRSPEvents {
+        event _IASTLEvents_onErrorEventHandler onError;
     }
 
     // EVENT PROVIDER CLASS FOR IMRSPEvents Source Interface
@@ -824,7 +798,7 @@ namespace MelvaVan {
 
         public void Dispose() {
             // SuppressFinalize keeps the finalizer from repeating this cleanup.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }        
     }
@@ -836,24 +810,19 @@ namespace MelvaVan {
         public int m_dwCookie;
         
         public _IMRSPEvents_onErrorEventHandler m_onErrorDelegate;
+        
+        public void onError(int ErrorType, int moduleNumber, int returnVal, int callNumber, string msg) {
+            if ((m_onErrorDelegate != null)) {
+                m_onErrorDelegate(ErrorType, moduleNumber, returnVal, callNumber, msg);
+            }
+        }
     }
-    
-    // EVENT HANDLER DELEGATE FOR IMRSPEvents Source Interface
-    internal delegate void _IMRSPEvents_onErrorEventHandler(ref object[] errorMessage, ref short errorDetected);
     
     // EVENT CLASS FOR IMRSPEvents Source Interface
-    internal interface _IMRSPEvents_Event {
+    [ComEventInterface(typeof(_IMRSPEvents), typeof(_IMRSPEvents_EventProvider))]
+    public interface _IMRSPEvents_Event {
         
-        void add_onError(_IMRSPEvents_onErrorEventHandler handler);
-        
-        void remove_onError(_IMRSPEvents_onErrorEventHandler handler);
-    }
-
-    // INTERFACE: IARCLMAEvents Source Interface
-    [ComImportAttribute()]
-    [GuidAttribute("F201FF82-A527-4729-A211-3FA42E620C58")]
-    [TypeLibTypeAttribute(((short)4112))]
-    internal interface _IARCLMAEvents {
+        event _IMRSPEvents_onErrorEventHandler onError;
     }
 
     // EVENT PROVIDER CLASS FOR IARCLMAEvents Source Interface
@@ -959,7 +928,7 @@ namespace MelvaVan {
 
         public void Dispose() {
             // SuppressFinalize keeps the finalizer from repeating this cleanup.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }        
     }
@@ -971,24 +940,19 @@ namespace MelvaVan {
         public int m_dwCookie;
         
         public _IARCLMAEvents_onErrorEventHandler m_onErrorDelegate;
+        
+        public void onError(int ErrorType, int moduleNumber, int returnVal, int callNumber, string msg) {
+            if ((m_onErrorDelegate != null)) {
+                m_onErrorDelegate(ErrorType, moduleNumber, returnVal, callNumber, msg);
+            }
+        }
     }
-    
-    // EVENT HANDLER DELEGATE FOR IARCLMAEvents Source Interface
-    internal delegate void _IARCLMAEvents_onErrorEventHandler(ref object[] errorMessage, ref short errorDetected);
     
     // EVENT CLASS FOR IARCLMAEvents Source Interface
-    internal interface _IARCLMAEvents_Event {
+    [ComEventInterface(typeof(_IARCLMAEvents), typeof(_IARCLMAEvents_EventProvider))]
+    public interface _IARCLMAEvents_Event {
         
-        void add_onError(_IARCLMAEvents_onErrorEventHandler handler);
-        
-        void remove_onError(_IARCLMAEvents_onErrorEventHandler handler);
-    }
-
-    // INTERFACE: IARELRQEvents Source Interface
-    [ComImportAttribute()]
-    [GuidAttribute("E94ADA2A-DAF4-4157-B991-7DB5FBC54092")]
-    [TypeLibTypeAttribute(((short)4112))]
-    internal interface _IARELRQEvents {
+        event _IARCLMAEvents_onErrorEventHandler onError;
     }
 
     // EVENT PROVIDER CLASS FOR IARELRQEvents Source Interface    
@@ -1094,7 +1058,7 @@ namespace MelvaVan {
 
         public void Dispose() {
             // SuppressFinalize keeps the finalizer from repeating this cleanup.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }        
     }
@@ -1106,16 +1070,18 @@ namespace MelvaVan {
         public int m_dwCookie;
         
         public _IARELRQEvents_onErrorEventHandler m_onErrorDelegate;
+        
+        public void onError(int ErrorType, int moduleNumber, int returnVal, int callNumber, string msg) {
+            if ((m_onErrorDelegate != null)) {
+                m_onErrorDelegate(ErrorType, moduleNumber, returnVal, callNumber, msg);
+            }
+        }
     }
     
-    // EVENT HANDLER DELEGATE FOR IARELRQEvents Source Interface
-    internal delegate void _IARELRQEvents_onErrorEventHandler(ref object[] errorMessage, ref short errorDetected);
-    
     // EVENT CLASS FOR IARELRQEvents Source Interface
-    internal interface _IARELRQEvents_Event {
+    [ComEventInterface(typeof(_IARELRQEvents), typeof(_IARELRQEvents_EventProvider))]
+    public interface _IARELRQEvents_Event {
         
-        void add_onError(_IARELRQEvents_onErrorEventHandler handler);
-        
-        void remove_onError(_IARELRQEvents_onErrorEventHandler handler);
+        event _IARELRQEvents_onErrorEventHandler onError;
     }
 }

@@ -148,7 +148,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             // Keeps the garbage collector from running the finalizer again after the explicit
             // call.
             System.GC.SuppressFinalize(this);
@@ -263,7 +263,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -376,7 +376,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -489,7 +489,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -602,7 +602,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -715,7 +715,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -828,7 +828,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -941,7 +941,7 @@ namespace MelvaVan {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

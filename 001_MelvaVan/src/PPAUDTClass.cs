@@ -101,5 +101,7 @@ namespace MelvaVan {
         /// </summary>
         [DispIdAttribute(19)]
         public virtual extern void SetPreemptiveReleaseState(dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPAUDTEvents_onErrorEventHandler onError;
     }
 }

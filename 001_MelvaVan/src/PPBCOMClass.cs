@@ -81,5 +81,7 @@ namespace MelvaVan {
         
         [DispIdAttribute(15)]
         public virtual extern void SetPreemptiveReleaseState(dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPBCOMEvents_onErrorEventHandler onError;
     }
 }

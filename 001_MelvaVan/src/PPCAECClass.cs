@@ -74,5 +74,7 @@ namespace MelvaVan {
         
         [DispIdAttribute(14)]
         public virtual extern void SetPreemptiveReleaseState(dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPCAECEvents_onErrorEventHandler onError;
     }
 }

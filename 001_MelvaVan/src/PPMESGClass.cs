@@ -133,5 +133,7 @@ namespace MelvaVan
         [DispId(19)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([In] dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPMESGEvents_onErrorEventHandler onError;
     }
 }

@@ -110,7 +110,7 @@ namespace MelvaVan
         
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

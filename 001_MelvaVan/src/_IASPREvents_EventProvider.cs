@@ -75,7 +75,7 @@ namespace MelvaVan {
         // Dispose implementation from IDisposable
         public void Dispose() {
             // Runs the finalizer cleanup now and stops the GC from running it a second time.
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -104,7 +104,7 @@ namespace MelvaVan
 
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	

@@ -82,7 +82,7 @@ namespace MelvaVan
 
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			GC.SuppressFinalize(this);
 		}
 

@@ -84,7 +84,7 @@ namespace MelvaVan
 
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			GC.SuppressFinalize(this);
 		}
 

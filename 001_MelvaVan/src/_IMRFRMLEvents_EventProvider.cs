@@ -116,7 +116,7 @@ namespace MelvaVan {
         
         // This function is used to free all resources used by the _IMRFRMLEvents_EventProvider.
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -102,7 +102,7 @@ namespace MelvaVan
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }

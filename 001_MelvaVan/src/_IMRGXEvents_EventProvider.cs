@@ -90,7 +90,7 @@ namespace MelvaVan
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }

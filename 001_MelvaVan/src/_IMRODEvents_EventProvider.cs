@@ -85,7 +85,7 @@ namespace MelvaVan
 
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			GC.SuppressFinalize(this);
 		}
 

@@ -85,7 +85,7 @@ namespace MelvaVan {
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
         }
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -109,7 +109,7 @@ namespace MelvaVan {
 
         #region IDisposable Interface
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
         #endregion

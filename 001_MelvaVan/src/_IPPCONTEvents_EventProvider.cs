@@ -108,7 +108,7 @@ namespace MelvaVan {
 
         #region IDisposable Interface
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
         #endregion

@@ -129,7 +129,7 @@ namespace MelvaVan
 		/// </summary>
 		public void Dispose()
 		{			
-			this.Finalize();
+			this.Cleanup();
 			// Suppressing after the explicit call keeps the runtime from finalizing this object a
 			// second time.
 			System.GC.SuppressFinalize(this);

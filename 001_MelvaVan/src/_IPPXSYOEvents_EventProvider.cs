@@ -80,7 +80,7 @@ namespace MelvaVan {
             m_ConnectionPointContainer = (IConnectionPointContainer)pParent;
         }
         public void Dispose () {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }

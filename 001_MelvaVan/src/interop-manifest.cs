@@ -87,6 +87,8 @@ namespace MelvaVan
         [System.Runtime.InteropServices.DispId(15)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.In] MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPOPGMEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -167,6 +169,8 @@ namespace MelvaVan
         [System.Runtime.InteropServices.DispId(14)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.In] MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPOPGPEvents_onErrorEventHandler onError;
     }
 
     /// <summary>
@@ -255,6 +259,8 @@ namespace MelvaVan
         [System.Runtime.InteropServices.DispId(16)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetPreemptiveReleaseState([System.Runtime.InteropServices.In] MelvaVan.dpPreemptiveReleaseEnum ePreemptiveReleaseEnum);
+
+        public virtual extern event _IPPPHRIEvents_onErrorEventHandler onError;
     }
     #endregion
 }

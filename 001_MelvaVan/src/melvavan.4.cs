@@ -119,7 +119,7 @@ namespace MelvaVan
 		{
 			// Runs the finalizer's cleanup now and then suppresses the finalizer, so that cleanup
 			// does not run a second time on collection.
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -209,7 +209,7 @@ namespace MelvaVan
 		}
 		public void  Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -299,7 +299,7 @@ namespace MelvaVan
 		}
 		public void  Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -389,7 +389,7 @@ namespace MelvaVan
 		}
 		public void  Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -479,7 +479,7 @@ namespace MelvaVan
 		}
 		public void  Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -569,7 +569,7 @@ namespace MelvaVan
 		}
 		public void  Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -659,7 +659,7 @@ namespace MelvaVan
 		}
 		public void  Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -749,7 +749,7 @@ namespace MelvaVan
 		}
 		public void  Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}
