@@ -124,8 +124,8 @@ namespace MelvaVan
 
 		/// <summary>
 		/// Destroys object subscribed to the OLE event by calling into the OLE event
-		/// provider public Dispose method which internally calls the object's Finalize
-		/// method.
+		/// provider public Dispose method which internally calls Cleanup, the same clean-up
+		/// its finalizer runs.
 		/// </summary>
 		public void Dispose()
 		{			
