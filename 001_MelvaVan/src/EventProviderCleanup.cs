@@ -1,8 +1,43 @@
-// The other half of each partial _IXXXEvents_EventProvider: the explicit _IXXXEvents_Event.onError
-// (where the provider has add_onError/remove_onError methods), and Cleanup, which Dispose and the
-// finalizer call: it unadvises every sink still connected and releases the connection point.
 namespace MelvaVan
 {
+    using System.Collections;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+
+    /// <summary>
+    /// The clean-up that each event provider's Dispose and finalizer run: it unadvises every sink
+    /// helper still connected, drops the list and the connection point, and releases the
+    /// connection point. Like the finalizer of a runtime-made provider, it lets no exception out.
+    /// </summary>
+    internal static class EventProviderCleanup
+    {
+        internal static void Unadvise(object provider, ref IConnectionPoint connectionPoint, ref ArrayList sinkHelpers, System.Func<object, int> cookie)
+        {
+            System.Threading.Monitor.Enter(provider);
+            try
+            {
+                if (connectionPoint == null)
+                {
+                    return;
+                }
+                foreach (object helper in sinkHelpers)
+                {
+                    connectionPoint.Unadvise(cookie(helper));
+                }
+                IConnectionPoint point = connectionPoint;
+                connectionPoint = null;
+                sinkHelpers = null;
+                Marshal.ReleaseComObject(point);
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(provider);
+            }
+        }
+    }
 
     internal sealed partial class _IALTLOGEvents_EventProvider
     {
@@ -19,31 +54,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IALTLOGEvents_SinkHelper helper = (_IALTLOGEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IALTLOGEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -62,31 +73,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IAR12CDEvents_SinkHelper helper = (_IAR12CDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IAR12CDEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -105,31 +92,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARADJCEvents_SinkHelper helper = (_IARADJCEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARADJCEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -148,31 +111,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARADXREvents_SinkHelper helper = (_IARADXREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARADXREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -191,31 +130,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARAJCDEvents_SinkHelper helper = (_IARAJCDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARAJCDEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -234,31 +149,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARBADTEvents_SinkHelper helper = (_IARBADTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARBADTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -277,31 +168,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARBAHDEvents_SinkHelper helper = (_IARBAHDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARBAHDEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -320,31 +187,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARBHSTEvents_SinkHelper helper = (_IARBHSTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARBHSTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -363,31 +206,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARCHEXEvents_SinkHelper helper = (_IARCHEXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARCHEXEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -406,31 +225,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARCHRGEvents_SinkHelper helper = (_IARCHRGEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARCHRGEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -449,31 +244,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARCLLKEvents_SinkHelper helper = (_IARCLLKEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARCLLKEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -492,31 +263,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARCLMAEvents_SinkHelper helper = (_IARCLMAEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARCLMAEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -535,31 +282,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARCLMSEvents_SinkHelper helper = (_IARCLMSEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARCLMSEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -578,31 +301,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARCLMXEvents_SinkHelper helper = (_IARCLMXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARCLMXEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -621,31 +320,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARCOAPEvents_SinkHelper helper = (_IARCOAPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARCOAPEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -664,31 +339,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARCOOPEvents_SinkHelper helper = (_IARCOOPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARCOOPEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -701,31 +352,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARECITEvents_SinkHelper helper = (_IARECITEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARECITEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -738,31 +365,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARELBNEvents_SinkHelper helper = (_IARELBNEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARELBNEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -781,31 +384,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARELBREvents_SinkHelper helper = (_IARELBREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARELBREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -824,31 +403,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARELFLEvents_SinkHelper helper = (_IARELFLEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARELFLEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -867,31 +422,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARELMSEvents_SinkHelper helper = (_IARELMSEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARELMSEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -910,31 +441,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARELRQEvents_SinkHelper helper = (_IARELRQEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARELRQEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -953,31 +460,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARELSPEvents_SinkHelper helper = (_IARELSPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARELSPEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -996,31 +479,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARELSTEvents_SinkHelper helper = (_IARELSTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARELSTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1039,31 +498,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARERNCEvents_SinkHelper helper = (_IARERNCEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARERNCEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1082,31 +517,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARFGRPEvents_SinkHelper helper = (_IARFGRPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARFGRPEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1119,31 +530,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARFSCHEvents_SinkHelper helper = (_IARFSCHEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARFSCHEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1162,31 +549,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARLDTEEvents_SinkHelper helper = (_IARLDTEEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARLDTEEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1205,31 +568,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARLGGREvents_SinkHelper helper = (_IARLGGREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARLGGREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1248,31 +587,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARLGTDEvents_SinkHelper helper = (_IARLGTDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARLGTDEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1291,31 +606,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARLGTNEvents_SinkHelper helper = (_IARLGTNEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARLGTNEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1334,31 +625,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARPYAJEvents_SinkHelper helper = (_IARPYAJEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARPYAJEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1377,31 +644,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARPYCDEvents_SinkHelper helper = (_IARPYCDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARPYCDEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1420,31 +663,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARSFDBEvents_SinkHelper helper = (_IARSFDBEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARSFDBEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1463,31 +682,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARSFIREvents_SinkHelper helper = (_IARSFIREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARSFIREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1506,31 +701,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARSFSCEvents_SinkHelper helper = (_IARSFSCEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARSFSCEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1543,31 +714,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARUBXXEvents_SinkHelper helper = (_IARUBXXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARUBXXEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1586,31 +733,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IARUSDFEvents_SinkHelper helper = (_IARUSDFEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IARUSDFEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1629,31 +752,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IASADEvents_SinkHelper helper = (_IASADEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IASADEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1672,31 +771,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IASCLEvents_SinkHelper helper = (_IASCLEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IASCLEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1715,31 +790,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IASGMEvents_SinkHelper helper = (_IASGMEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IASGMEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1758,31 +809,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IASGPEvents_SinkHelper helper = (_IASGPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IASGPEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1801,31 +828,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IASHPEvents_SinkHelper helper = (_IASHPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IASHPEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1838,31 +841,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IASHREvents_SinkHelper helper = (_IASHREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IASHREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1881,31 +860,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IASMAEvents_SinkHelper helper = (_IASMAEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IASMAEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1924,31 +879,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IASOCEvents_SinkHelper helper = (_IASOCEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IASOCEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -1967,31 +898,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IASPEEvents_SinkHelper helper = (_IASPEEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IASPEEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2010,31 +917,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IASPMEvents_SinkHelper helper = (_IASPMEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IASPMEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2053,31 +936,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IASPREvents_SinkHelper helper = (_IASPREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IASPREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2096,31 +955,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IASSCEvents_SinkHelper helper = (_IASSCEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IASSCEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2139,31 +974,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IASSGEvents_SinkHelper helper = (_IASSGEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IASSGEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2182,31 +993,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IASSXEvents_SinkHelper helper = (_IASSXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IASSXEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2225,31 +1012,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IASTLEvents_SinkHelper helper = (_IASTLEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IASTLEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2268,31 +1031,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IASWTEvents_SinkHelper helper = (_IASWTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IASWTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2311,31 +1050,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IEXLGEvents_SinkHelper helper = (_IEXLGEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IEXLGEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2354,31 +1069,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IINCDEvents_SinkHelper helper = (_IINCDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IINCDEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2397,31 +1088,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IINFMEvents_SinkHelper helper = (_IINFMEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IINFMEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2440,31 +1107,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IINNTEvents_SinkHelper helper = (_IINNTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IINNTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2477,31 +1120,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IINOREvents_SinkHelper helper = (_IINOREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IINOREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2520,31 +1139,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IINTCEvents_SinkHelper helper = (_IINTCEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IINTCEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2563,31 +1158,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMAOEEvents_SinkHelper helper = (_IMAOEEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMAOEEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2606,31 +1177,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMAOINSEvents_SinkHelper helper = (_IMAOINSEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMAOINSEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2649,31 +1196,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMAOREvents_SinkHelper helper = (_IMAOREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMAOREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2692,31 +1215,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMAOSEvents_SinkHelper helper = (_IMAOSEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMAOSEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2735,31 +1234,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMINUIDEvents_SinkHelper helper = (_IMINUIDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMINUIDEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2778,31 +1253,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRAAEvents_SinkHelper helper = (_IMRAAEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRAAEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2821,31 +1272,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRACEvents_SinkHelper helper = (_IMRACEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRACEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2864,31 +1291,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRAGEvents_SinkHelper helper = (_IMRAGEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRAGEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2907,31 +1310,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRAIEvents_SinkHelper helper = (_IMRAIEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRAIEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2950,31 +1329,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRALEvents_SinkHelper helper = (_IMRALEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRALEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -2993,31 +1348,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRAPEvents_SinkHelper helper = (_IMRAPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRAPEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3036,31 +1367,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRATEvents_SinkHelper helper = (_IMRATEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRATEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3079,31 +1386,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRAUDMEvents_SinkHelper helper = (_IMRAUDMEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRAUDMEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3122,31 +1405,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRAUDTEvents_SinkHelper helper = (_IMRAUDTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRAUDTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3165,31 +1424,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRAYEvents_SinkHelper helper = (_IMRAYEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRAYEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3208,31 +1443,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRBEEvents_SinkHelper helper = (_IMRBEEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRBEEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3251,31 +1462,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRCAEvents_SinkHelper helper = (_IMRCAEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRCAEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3294,31 +1481,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRCEEvents_SinkHelper helper = (_IMRCEEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRCEEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3331,31 +1494,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRCIEvents_SinkHelper helper = (_IMRCIEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRCIEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3374,31 +1513,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRCNEvents_SinkHelper helper = (_IMRCNEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRCNEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3417,31 +1532,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRDAEvents_SinkHelper helper = (_IMRDAEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRDAEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3460,31 +1551,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRDCLSEvents_SinkHelper helper = (_IMRDCLSEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRDCLSEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3503,31 +1570,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRDDEvents_SinkHelper helper = (_IMRDDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRDDEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3546,31 +1589,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRDDNIEvents_SinkHelper helper = (_IMRDDNIEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRDDNIEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3589,31 +1608,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRDIEvents_SinkHelper helper = (_IMRDIEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRDIEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3632,31 +1627,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRDKEvents_SinkHelper helper = (_IMRDKEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRDKEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3675,31 +1646,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRDMEvents_SinkHelper helper = (_IMRDMEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRDMEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3718,31 +1665,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRDNEvents_SinkHelper helper = (_IMRDNEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRDNEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3761,31 +1684,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRDNDCEvents_SinkHelper helper = (_IMRDNDCEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRDNDCEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3804,31 +1703,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRDREvents_SinkHelper helper = (_IMRDREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRDREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3847,31 +1722,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRDRLSEvents_SinkHelper helper = (_IMRDRLSEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRDRLSEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3884,31 +1735,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRDRXNEvents_SinkHelper helper = (_IMRDRXNEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRDRXNEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3921,31 +1748,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRDSEvents_SinkHelper helper = (_IMRDSEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRDSEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -3964,31 +1767,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRDXEvents_SinkHelper helper = (_IMRDXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRDXEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4007,31 +1786,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRDZEvents_SinkHelper helper = (_IMRDZEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRDZEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4050,31 +1805,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMREFEvents_SinkHelper helper = (_IMREFEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMREFEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4093,31 +1824,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRELEvents_SinkHelper helper = (_IMRELEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRELEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4136,31 +1843,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRENEvents_SinkHelper helper = (_IMRENEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRENEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4179,31 +1862,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMREREvents_SinkHelper helper = (_IMREREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMREREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4222,31 +1881,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRFDEvents_SinkHelper helper = (_IMRFDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRFDEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4265,31 +1900,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRFEEvents_SinkHelper helper = (_IMRFEEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRFEEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4308,31 +1919,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRFIEvents_SinkHelper helper = (_IMRFIEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRFIEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4345,31 +1932,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRFRMLEvents_SinkHelper helper = (_IMRFRMLEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRFRMLEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4388,31 +1951,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRGBEvents_SinkHelper helper = (_IMRGBEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRGBEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4431,31 +1970,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRGCEvents_SinkHelper helper = (_IMRGCEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRGCEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4474,31 +1989,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRGEEvents_SinkHelper helper = (_IMRGEEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRGEEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4511,31 +2002,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRGFEvents_SinkHelper helper = (_IMRGFEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRGFEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4554,31 +2021,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRGLEvents_SinkHelper helper = (_IMRGLEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRGLEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4597,31 +2040,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRGUEvents_SinkHelper helper = (_IMRGUEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRGUEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4634,31 +2053,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRGXEvents_SinkHelper helper = (_IMRGXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRGXEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4677,31 +2072,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRHDEvents_SinkHelper helper = (_IMRHDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRHDEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4720,31 +2091,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRHEEvents_SinkHelper helper = (_IMRHEEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRHEEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4763,31 +2110,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRHIEvents_SinkHelper helper = (_IMRHIEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRHIEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4806,31 +2129,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRHLEvents_SinkHelper helper = (_IMRHLEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRHLEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4843,31 +2142,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRHNEvents_SinkHelper helper = (_IMRHNEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRHNEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4886,31 +2161,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRHPEvents_SinkHelper helper = (_IMRHPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRHPEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4929,31 +2180,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRHREvents_SinkHelper helper = (_IMRHREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRHREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -4972,31 +2199,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRHSEvents_SinkHelper helper = (_IMRHSEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRHSEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5015,31 +2218,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRHTEvents_SinkHelper helper = (_IMRHTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRHTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5058,31 +2237,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRHVEvents_SinkHelper helper = (_IMRHVEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRHVEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5101,31 +2256,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRHXEvents_SinkHelper helper = (_IMRHXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRHXEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5144,31 +2275,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRHZEvents_SinkHelper helper = (_IMRHZEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRHZEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5187,31 +2294,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRIFEvents_SinkHelper helper = (_IMRIFEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRIFEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5230,31 +2313,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRINEvents_SinkHelper helper = (_IMRINEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRINEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5273,31 +2332,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRIREvents_SinkHelper helper = (_IMRIREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRIREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5316,31 +2351,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRITEvents_SinkHelper helper = (_IMRITEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRITEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5359,31 +2370,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRIXEvents_SinkHelper helper = (_IMRIXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRIXEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5396,31 +2383,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRJZEvents_SinkHelper helper = (_IMRJZEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRJZEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5439,31 +2402,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRLAEvents_SinkHelper helper = (_IMRLAEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRLAEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5482,31 +2421,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRLIEvents_SinkHelper helper = (_IMRLIEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRLIEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5525,31 +2440,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRLNEvents_SinkHelper helper = (_IMRLNEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRLNEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5568,31 +2459,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRLREvents_SinkHelper helper = (_IMRLREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRLREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5611,31 +2478,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRLTEvents_SinkHelper helper = (_IMRLTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRLTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5654,31 +2497,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRLUEvents_SinkHelper helper = (_IMRLUEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRLUEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5697,31 +2516,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMROAEvents_SinkHelper helper = (_IMROAEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMROAEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5740,31 +2535,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMROCEvents_SinkHelper helper = (_IMROCEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMROCEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5783,31 +2554,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRODEvents_SinkHelper helper = (_IMRODEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRODEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5820,31 +2567,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMROEEvents_SinkHelper helper = (_IMROEEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMROEEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5857,31 +2580,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMROFEvents_SinkHelper helper = (_IMROFEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMROFEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5900,31 +2599,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMROIEvents_SinkHelper helper = (_IMROIEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMROIEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5937,31 +2612,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMROINSEvents_SinkHelper helper = (_IMROINSEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMROINSEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -5980,31 +2631,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMROKEvents_SinkHelper helper = (_IMROKEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMROKEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6023,31 +2650,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMROLEvents_SinkHelper helper = (_IMROLEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMROLEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6066,31 +2669,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMROMEvents_SinkHelper helper = (_IMROMEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMROMEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6109,31 +2688,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMROOEvents_SinkHelper helper = (_IMROOEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMROOEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6152,31 +2707,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMROPEvents_SinkHelper helper = (_IMROPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMROPEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6195,31 +2726,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMROREvents_SinkHelper helper = (_IMROREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMROREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6238,31 +2745,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMROSEvents_SinkHelper helper = (_IMROSEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMROSEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6281,31 +2764,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMROTEvents_SinkHelper helper = (_IMROTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMROTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6324,31 +2783,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMROUEvents_SinkHelper helper = (_IMROUEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMROUEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6367,31 +2802,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMROXEvents_SinkHelper helper = (_IMROXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMROXEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6410,31 +2821,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMROZEvents_SinkHelper helper = (_IMROZEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMROZEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6447,31 +2834,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRPAEvents_SinkHelper helper = (_IMRPAEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRPAEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6490,31 +2853,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRPBEvents_SinkHelper helper = (_IMRPBEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRPBEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6533,31 +2872,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRPCEvents_SinkHelper helper = (_IMRPCEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRPCEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6576,31 +2891,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRPCSTEvents_SinkHelper helper = (_IMRPCSTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRPCSTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6619,31 +2910,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRPDMTEvents_SinkHelper helper = (_IMRPDMTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRPDMTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6662,31 +2929,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRPFEvents_SinkHelper helper = (_IMRPFEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRPFEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6705,31 +2948,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRPHEvents_SinkHelper helper = (_IMRPHEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRPHEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6748,31 +2967,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRPIEvents_SinkHelper helper = (_IMRPIEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRPIEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6791,31 +2986,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRPLEvents_SinkHelper helper = (_IMRPLEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRPLEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6828,31 +2999,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRPNEvents_SinkHelper helper = (_IMRPNEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRPNEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6871,31 +3018,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRPPEvents_SinkHelper helper = (_IMRPPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRPPEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6914,31 +3037,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRPSEvents_SinkHelper helper = (_IMRPSEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRPSEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -6957,31 +3056,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRPTEvents_SinkHelper helper = (_IMRPTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRPTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7000,31 +3075,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRPXEvents_SinkHelper helper = (_IMRPXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRPXEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7037,31 +3088,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRRAEvents_SinkHelper helper = (_IMRRAEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRRAEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7080,31 +3107,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRRALTEvents_SinkHelper helper = (_IMRRALTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRRALTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7123,31 +3126,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRRCEvents_SinkHelper helper = (_IMRRCEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRRCEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7166,31 +3145,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRRCOPEvents_SinkHelper helper = (_IMRRCOPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRRCOPEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7209,31 +3164,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRRCOVEvents_SinkHelper helper = (_IMRRCOVEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRRCOVEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7252,31 +3183,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRRFEvents_SinkHelper helper = (_IMRRFEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRRFEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7289,31 +3196,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRRHFLEvents_SinkHelper helper = (_IMRRHFLEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRRHFLEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7332,31 +3215,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRRHHQEvents_SinkHelper helper = (_IMRRHHQEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRRHHQEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7375,31 +3234,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRRHHREvents_SinkHelper helper = (_IMRRHHREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRRHHREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7418,31 +3253,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRRHHXEvents_SinkHelper helper = (_IMRRHHXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRRHHXEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7461,31 +3272,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRRQEvents_SinkHelper helper = (_IMRRQEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRRQEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7504,31 +3291,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRRSEvents_SinkHelper helper = (_IMRRSEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRRSEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7547,31 +3310,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRRVEvents_SinkHelper helper = (_IMRRVEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRRVEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7590,31 +3329,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRRXEvents_SinkHelper helper = (_IMRRXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRRXEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7633,31 +3348,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRRXMGEvents_SinkHelper helper = (_IMRRXMGEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRRXMGEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7676,31 +3367,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRSCEvents_SinkHelper helper = (_IMRSCEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRSCEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7719,31 +3386,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRSPEvents_SinkHelper helper = (_IMRSPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRSPEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7762,31 +3405,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRSXEvents_SinkHelper helper = (_IMRSXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRSXEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7805,31 +3424,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRTCGPEvents_SinkHelper helper = (_IMRTCGPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRTCGPEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7848,31 +3443,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRTEEvents_SinkHelper helper = (_IMRTEEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRTEEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7891,31 +3462,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRTIEvents_SinkHelper helper = (_IMRTIEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRTIEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7934,31 +3481,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRTQEvents_SinkHelper helper = (_IMRTQEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRTQEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -7977,31 +3500,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRTXEvents_SinkHelper helper = (_IMRTXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRTXEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8020,31 +3519,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRUBEvents_SinkHelper helper = (_IMRUBEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRUBEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8063,31 +3538,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRVFEvents_SinkHelper helper = (_IMRVFEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRVFEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8106,31 +3557,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRVLEvents_SinkHelper helper = (_IMRVLEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRVLEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8149,31 +3576,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRXIEvents_SinkHelper helper = (_IMRXIEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRXIEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8186,31 +3589,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRXPEvents_SinkHelper helper = (_IMRXPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRXPEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8229,31 +3608,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRZIEvents_SinkHelper helper = (_IMRZIEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRZIEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8272,31 +3627,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRZLEvents_SinkHelper helper = (_IMRZLEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRZLEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8315,31 +3646,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IMRZPEvents_SinkHelper helper = (_IMRZPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IMRZPEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8358,31 +3665,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPHHPEvents_SinkHelper helper = (_IPHHPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPHHPEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8401,31 +3684,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPHVIEvents_SinkHelper helper = (_IPHVIEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPHVIEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8444,31 +3703,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPACTPEvents_SinkHelper helper = (_IPPACTPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPACTPEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8487,31 +3722,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPAGEREvents_SinkHelper helper = (_IPPAGEREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPAGEREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8530,31 +3741,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPAGEXEvents_SinkHelper helper = (_IPPAGEXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPAGEXEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8573,31 +3760,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPAUDTEvents_SinkHelper helper = (_IPPAUDTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPAUDTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8616,31 +3779,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPBCOMEvents_SinkHelper helper = (_IPPBCOMEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPBCOMEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8659,31 +3798,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPCAECEvents_SinkHelper helper = (_IPPCAECEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPCAECEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8702,31 +3817,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPCARAEvents_SinkHelper helper = (_IPPCARAEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPCARAEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8745,31 +3836,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPCAREEvents_SinkHelper helper = (_IPPCAREEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPCAREEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8782,31 +3849,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPCARNEvents_SinkHelper helper = (_IPPCARNEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPCARNEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8825,31 +3868,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPCARREvents_SinkHelper helper = (_IPPCARREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPCARREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8868,31 +3887,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPCARXEvents_SinkHelper helper = (_IPPCARXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPCARXEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8905,31 +3900,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPCATGEvents_SinkHelper helper = (_IPPCATGEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPCATGEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8948,31 +3919,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPCENCEvents_SinkHelper helper = (_IPPCENCEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPCENCEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -8991,31 +3938,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPCONTEvents_SinkHelper helper = (_IPPCONTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPCONTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9028,31 +3951,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPDALTEvents_SinkHelper helper = (_IPPDALTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPDALTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9071,31 +3970,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPDIAGEvents_SinkHelper helper = (_IPPDIAGEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPDIAGEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9114,31 +3989,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPDIAXEvents_SinkHelper helper = (_IPPDIAXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPDIAXEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9157,31 +4008,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPEFDAEvents_SinkHelper helper = (_IPPEFDAEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPEFDAEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9200,31 +4027,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPEFDDEvents_SinkHelper helper = (_IPPEFDDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPEFDDEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9243,31 +4046,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPEFTDEvents_SinkHelper helper = (_IPPEFTDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPEFTDEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9286,31 +4065,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPEFTPEvents_SinkHelper helper = (_IPPEFTPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPEFTPEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9323,31 +4078,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPEVNTEvents_SinkHelper helper = (_IPPEVNTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPEVNTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9360,31 +4091,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPFACIEvents_SinkHelper helper = (_IPPFACIEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPFACIEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9403,31 +4110,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPFACXEvents_SinkHelper helper = (_IPPFACXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPFACXEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9446,31 +4129,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPFVEvents_SinkHelper helper = (_IPPFVEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPFVEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9489,31 +4148,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPFVFTEvents_SinkHelper helper = (_IPPFVFTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPFVFTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9532,31 +4167,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPFVLUEvents_SinkHelper helper = (_IPPFVLUEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPFVLUEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9569,31 +4180,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPGDAYEvents_SinkHelper helper = (_IPPGDAYEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPGDAYEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9606,31 +4193,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPGUIDEvents_SinkHelper helper = (_IPPGUIDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPGUIDEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9643,31 +4206,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPLISTEvents_SinkHelper helper = (_IPPLISTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPLISTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9686,31 +4225,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPMDCDEvents_SinkHelper helper = (_IPPMDCDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPMDCDEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9729,31 +4244,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPMDDREvents_SinkHelper helper = (_IPPMDDREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPMDDREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9772,31 +4263,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPMDDSEvents_SinkHelper helper = (_IPPMDDSEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPMDDSEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9815,31 +4282,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPMDINEvents_SinkHelper helper = (_IPPMDINEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPMDINEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9858,31 +4301,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPMDNMEvents_SinkHelper helper = (_IPPMDNMEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPMDNMEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9901,31 +4320,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPMDOREvents_SinkHelper helper = (_IPPMDOREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPMDOREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9944,31 +4339,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPMDOTEvents_SinkHelper helper = (_IPPMDOTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPMDOTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -9987,31 +4358,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPMDPREvents_SinkHelper helper = (_IPPMDPREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPMDPREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10030,31 +4377,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPMDRTEvents_SinkHelper helper = (_IPPMDRTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPMDRTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10073,31 +4396,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPMDTXEvents_SinkHelper helper = (_IPPMDTXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPMDTXEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10116,31 +4415,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPMDUMEvents_SinkHelper helper = (_IPPMDUMEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPMDUMEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10153,31 +4428,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPMESAEvents_SinkHelper helper = (_IPPMESAEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPMESAEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10196,31 +4447,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPMESGEvents_SinkHelper helper = (_IPPMESGEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPMESGEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10239,31 +4466,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPMESXEvents_SinkHelper helper = (_IPPMESXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPMESXEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10282,31 +4485,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPMRECEvents_SinkHelper helper = (_IPPMRECEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPMRECEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10319,31 +4498,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPNTOPEvents_SinkHelper helper = (_IPPNTOPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPNTOPEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10362,31 +4517,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPOPGMEvents_SinkHelper helper = (_IPPOPGMEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPOPGMEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10399,31 +4530,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPOPGPEvents_SinkHelper helper = (_IPPOPGPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPOPGPEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10442,31 +4549,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPPHRIEvents_SinkHelper helper = (_IPPPHRIEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPPHRIEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10485,31 +4568,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPPHRMEvents_SinkHelper helper = (_IPPPHRMEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPPHRMEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10522,31 +4581,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPPLANEvents_SinkHelper helper = (_IPPPLANEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPPLANEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10565,31 +4600,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPPOSSEvents_SinkHelper helper = (_IPPPOSSEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPPOSSEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10602,31 +4613,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPPRACEvents_SinkHelper helper = (_IPPPRACEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPPRACEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10645,31 +4632,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPPRAXEvents_SinkHelper helper = (_IPPPRAXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPPRAXEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10688,31 +4651,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPPRCREvents_SinkHelper helper = (_IPPPRCREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPPRCREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10731,31 +4670,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPPREGEvents_SinkHelper helper = (_IPPPREGEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPPREGEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10774,31 +4689,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPPREHEvents_SinkHelper helper = (_IPPPREHEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPPREHEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10817,31 +4708,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPPRGPEvents_SinkHelper helper = (_IPPPRGPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPPRGPEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10860,31 +4727,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPPRGREvents_SinkHelper helper = (_IPPPRGREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPPRGREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10903,31 +4746,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPPRNTEvents_SinkHelper helper = (_IPPPRNTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPPRNTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10946,31 +4765,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPPROCEvents_SinkHelper helper = (_IPPPROCEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPPROCEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -10989,31 +4784,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPPROSEvents_SinkHelper helper = (_IPPPROSEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPPROSEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11032,31 +4803,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPPROVEvents_SinkHelper helper = (_IPPPROVEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPPROVEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11075,31 +4822,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPPROXEvents_SinkHelper helper = (_IPPPROXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPPROXEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11118,31 +4841,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPPRPVEvents_SinkHelper helper = (_IPPPRPVEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPPRPVEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11161,31 +4860,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPPRUDEvents_SinkHelper helper = (_IPPPRUDEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPPRUDEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11204,31 +4879,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPPTACEvents_SinkHelper helper = (_IPPPTACEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPPTACEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11247,31 +4898,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPPTPMEvents_SinkHelper helper = (_IPPPTPMEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPPTPMEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11290,31 +4917,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPRFRFEvents_SinkHelper helper = (_IPPRFRFEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPRFRFEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11333,31 +4936,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPROSCEvents_SinkHelper helper = (_IPPROSCEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPROSCEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11376,31 +4955,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPROSPEvents_SinkHelper helper = (_IPPROSPEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPROSPEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11413,31 +4968,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPROSTEvents_SinkHelper helper = (_IPPROSTEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPROSTEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11456,31 +4987,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPRXEREvents_SinkHelper helper = (_IPPRXEREvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPRXEREvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11493,31 +5000,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPSEACEvents_SinkHelper helper = (_IPPSEACEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPSEACEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11536,31 +5019,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPSQEvents_SinkHelper helper = (_IPPSQEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPSQEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11579,31 +5038,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPTRALEvents_SinkHelper helper = (_IPPTRALEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPTRALEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11622,31 +5057,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPTREEEvents_SinkHelper helper = (_IPPTREEEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPTREEEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11665,31 +5076,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPTRTQEvents_SinkHelper helper = (_IPPTRTQEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPTRTQEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11708,31 +5095,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPUSNOEvents_SinkHelper helper = (_IPPUSNOEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPUSNOEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11751,31 +5114,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPXREFEvents_SinkHelper helper = (_IPPXREFEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPXREFEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11794,31 +5133,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPXSQAEvents_SinkHelper helper = (_IPPXSQAEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPXSQAEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11837,31 +5152,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPXSYOEvents_SinkHelper helper = (_IPPXSYOEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPXSYOEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11880,31 +5171,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IPPXSYSEvents_SinkHelper helper = (_IPPXSYSEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IPPXSYSEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11923,31 +5190,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _ISCLGEvents_SinkHelper helper = (_ISCLGEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_ISCLGEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -11960,31 +5203,7 @@ namespace MelvaVan
 
         private void Cleanup()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (this.m_ConnectionPoint == null)
-                {
-                    return;
-                }
-                int count = this.m_aEventSinkHelpers.Count;
-                for (int index = 0; index < count; index++)
-                {
-                    _IdpMainEvents_SinkHelper helper = (_IdpMainEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                }
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint point = this.m_ConnectionPoint;
-                this.m_ConnectionPoint = null;
-                this.m_aEventSinkHelpers = null;
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(point);
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            EventProviderCleanup.Unadvise(this, ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((_IdpMainEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 }
