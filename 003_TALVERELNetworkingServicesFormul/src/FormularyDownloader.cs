@@ -229,7 +229,7 @@ namespace TALVEREL.Networking.Services.FormularyDownloader
         private readonly string ppartPath="";
         private readonly IProcessCommunicator objProcessCommunicationServer;
 
-        private string lastError = "";
+        private string lastError { get { return Logger.LastError; } }
 
         private ServiceControllerStatus monitorServerStatus = ServiceControllerStatus.Stopped;
         #endregion Fields
@@ -363,6 +363,7 @@ namespace TALVEREL.Networking.Services.FormularyDownloader
                         retVal = false;
 
                     StartCTreeServer();
+                    StartDataService();
 
                     StartApplicationService();
                     UnpauseMonitorService();
@@ -1015,7 +1016,7 @@ namespace TALVEREL.Networking.Services.FormularyDownloader
             
 			try
 			{
-                fileStream = File.OpenWrite(path + fileName);
+                fileStream = File.Create(path + fileName);
 			}
 			catch(Exception fileException)
 			{
