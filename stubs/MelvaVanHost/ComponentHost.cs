@@ -1,0 +1,177 @@
+// Stand-in for the COM runtime and the MelvaVan data component, neither of which this machine has.
+// It gives out a component object for any coclass interface of Interop.MelvaVan, answers its
+// table calls with an ADODB.Recordset that holds the member called and its arguments, serves the
+// connection points that the event providers advise, joins onError += / -= to the provider named
+// by the event interface's ComEventInterface attribute (as the CLR does for a COM object), raises
+// onError to every advised sink and, on Release, disposes the providers it made.
+namespace MelvaVanHost
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Reflection;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using System.Runtime.Remoting;
+    using System.Runtime.Remoting.Messaging;
+    using System.Runtime.Remoting.Proxies;
+
+    public static class ComponentHost
+    {
+        /// <summary>Creates a component object that answers as the coclass interface T.</summary>
+        public static T Create<T>() where T : class
+        {
+            return (T)new Component(typeof(T)).GetTransparentProxy();
+        }
+
+        /// <summary>
+        /// Has the component raise onError to every sink advised on its connection points; returns
+        /// how many sinks it reached.
+        /// </summary>
+        public static int RaiseError(object component, int errorType, int moduleNumber, int returnVal, int callNumber, string msg)
+        {
+            return Of(component).RaiseError(new object[] { errorType, moduleNumber, returnVal, callNumber, msg });
+        }
+
+        /// <summary>Releases the component object, disposing the event providers made for it.</summary>
+        public static void Release(object component)
+        {
+            Of(component).Release();
+        }
+
+        private static Component Of(object component)
+        {
+            return (Component)RemotingServices.GetRealProxy(component);
+        }
+    }
+
+    internal sealed class Component : RealProxy, IRemotingTypeInfo, IConnectionPointContainer
+    {
+        // CONNECT_E_NOCONNECTION: the component has no such source interface.
+        private const int NoConnection = unchecked((int)0x80040200);
+
+        private readonly Type coclassInterface;
+        private readonly Dictionary<Guid, ConnectionPoint> points = new Dictionary<Guid, ConnectionPoint>();
+        private readonly Dictionary<Type, object> providers = new Dictionary<Type, object>();
+
+        public Component(Type coclassInterface) : base(coclassInterface)
+        {
+            this.coclassInterface = coclassInterface;
+        }
+
+        public string TypeName
+        {
+            get { return coclassInterface.FullName; }
+            set { }
+        }
+
+        public bool CanCastTo(Type fromType, object o)
+        {
+            return fromType.IsAssignableFrom(coclassInterface) || fromType == typeof(IConnectionPointContainer);
+        }
+
+        public override IMessage Invoke(IMessage msg)
+        {
+            var call = (IMethodCallMessage)msg;
+            var method = (MethodInfo)call.MethodBase;
+            object[] args = call.Args;
+            try
+            {
+                object result;
+                var events = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(method.DeclaringType, typeof(ComEventInterfaceAttribute));
+                if (method.DeclaringType.IsInstanceOfType(this))
+                    result = method.Invoke(this, args);
+                else if (events != null)
+                    result = method.Invoke(Provider(method.DeclaringType, events.EventProvider), args);
+                else if (method.ReturnType == typeof(ADODB.Recordset))
+                    result = new ADODB.Recordset(method.Name, (object[])args.Clone());
+                else if (method.ReturnType == typeof(void))
+                    result = null;
+                else
+                    throw new NotSupportedException(method.Name + ": the stand-in answers only calls that return a Recordset or nothing.");
+                return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
+            }
+            catch (TargetInvocationException e)
+            {
+                return new ReturnMessage(e.InnerException, call);
+            }
+            catch (Exception e)
+            {
+                return new ReturnMessage(e, call);
+            }
+        }
+
+        // Like the CLR for a COM object: one provider per event interface, made with the
+        // component as its connection point container.
+        private object Provider(Type eventInterface, Type providerType)
+        {
+            lock (providers)
+            {
+                object provider;
+                if (!providers.TryGetValue(eventInterface, out provider))
+                {
+                    provider = Activator.CreateInstance(providerType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
+                        null, new object[] { GetTransparentProxy() }, null);
+                    providers.Add(eventInterface, provider);
+                }
+                return provider;
+            }
+        }
+
+        public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
+        {
+            lock (points)
+            {
+                ConnectionPoint point;
+                if (!points.TryGetValue(riid, out point))
+                {
+                    Type source = SourceInterface(riid);
+                    if (source == null)
+                        throw new COMException("The component has no source interface " + riid, NoConnection);
+                    point = new ConnectionPoint(source, this);
+                    points.Add(riid, point);
+                }
+                ppCP = point.AsComObject();
+            }
+        }
+
+        public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum)
+        {
+            throw new NotImplementedException();
+        }
+
+        // The source interfaces are those that the coclass interface's event interfaces name.
+        private Type SourceInterface(Guid iid)
+        {
+            foreach (Type type in coclassInterface.GetInterfaces())
+            {
+                var events = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(type, typeof(ComEventInterfaceAttribute));
+                if (events != null && events.SourceInterface.GUID == iid)
+                    return events.SourceInterface;
+            }
+            return null;
+        }
+
+        public int RaiseError(object[] args)
+        {
+            var all = new List<ConnectionPoint>();
+            lock (points)
+                all.AddRange(points.Values);
+            int reached = 0;
+            foreach (ConnectionPoint point in all)
+                reached += point.Raise("onError", args);
+            return reached;
+        }
+
+        public void Release()
+        {
+            var made = new List<object>();
+            lock (providers)
+            {
+                made.AddRange(providers.Values);
+                providers.Clear();
+            }
+            foreach (object provider in made)
+                ((IDisposable)provider).Dispose();
+        }
+    }
+}
