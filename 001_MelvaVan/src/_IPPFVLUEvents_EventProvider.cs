@@ -124,12 +124,12 @@ namespace MelvaVan
 
 		/// <summary>
 		/// Destroys object subscribed to the OLE event by calling into the OLE event
-		/// provider public Dispose method which internally calls the object's Finalize
-		/// method.
+		/// provider public Dispose method which internally calls Cleanup, the same clean-up
+		/// its finalizer runs.
 		/// </summary>
 		public void Dispose()
 		{			
-			this.Finalize();
+			this.Cleanup();
 			// Suppressing after the explicit call keeps the runtime from finalizing this object a
 			// second time.
 			System.GC.SuppressFinalize(this);

@@ -24,15 +24,15 @@ namespace MelvaVanExample
                 Console.WriteLine("MREL onError: type {0}, module {1}, return {2}, call {3}: {4}", errorType, module, returnVal, call, msg);
             _IARBAHDEvents_onErrorEventHandler onArbahdError = (errorType, module, returnVal, call, msg) =>
                 Console.WriteLine("ARBAHD onError: type {0}, module {1}, return {2}, call {3}: {4}", errorType, module, returnVal, call, msg);
-            mrel.onError += onMrelError;
-            arbahd.onError += onArbahdError;
+            ((_IMRELEvents_Event)mrel).onError += onMrelError;
+            ((_IARBAHDEvents_Event)arbahd).onError += onArbahdError;
 
             Console.WriteLine("First error:");
             ComponentHost.RaiseError(mrel, 2, 17, -1, 3, "Record is locked by another user");
             ComponentHost.RaiseError(arbahd, 1, 4, -5, 8, "Batch header not found");
 
-            mrel.onError -= onMrelError;
-            arbahd.onError -= onArbahdError;
+            ((_IMRELEvents_Event)mrel).onError -= onMrelError;
+            ((_IARBAHDEvents_Event)arbahd).onError -= onArbahdError;
 
             Console.WriteLine("Second error, handlers removed:");
             ComponentHost.RaiseError(mrel, 2, 17, -1, 4, "Record is locked by another user");

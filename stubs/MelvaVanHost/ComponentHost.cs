@@ -50,12 +50,40 @@ namespace MelvaVanHost
         internal const int NoConnection = unchecked((int)0x80040200);
 
         private readonly Type coclassInterface;
+        private readonly Type coclass;
         private readonly Dictionary<Guid, ConnectionPoint> points = new Dictionary<Guid, ConnectionPoint>();
         private readonly Dictionary<Type, object> providers = new Dictionary<Type, object>();
+
+        // Components with providers not yet disposed. When the process exits or the domain is
+        // unloaded, Mono releases every COM object wrapper, connection points included, before it
+        // runs the finalizers, and a provider's finalizer that then unadvises through its released
+        // connection point aborts the runtime. So the host releases these first.
+        private static readonly HashSet<Component> live = new HashSet<Component>();
+
+        static Component()
+        {
+            AppDomain.CurrentDomain.ProcessExit += ReleaseLive;
+            AppDomain.CurrentDomain.DomainUnload += ReleaseLive;
+        }
+
+        private static void ReleaseLive(object sender, EventArgs e)
+        {
+            Component[] all;
+            lock (live)
+            {
+                all = new Component[live.Count];
+                live.CopyTo(all);
+            }
+            foreach (Component component in all)
+                component.Release();
+        }
 
         public Component(Type coclassInterface) : base(coclassInterface)
         {
             this.coclassInterface = coclassInterface;
+            coclass = Array.Find(coclassInterface.Assembly.GetTypes(), t => t.IsClass && t.IsImport && coclassInterface.IsAssignableFrom(t));
+            if (coclass == null)
+                throw new ArgumentException("No coclass implements " + coclassInterface.FullName);
         }
 
         public string TypeName
@@ -64,9 +92,10 @@ namespace MelvaVanHost
             set { }
         }
 
+        // Like the coclass object, the component answers to every interface the coclass implements.
         public bool CanCastTo(Type fromType, object o)
         {
-            return fromType.IsAssignableFrom(coclassInterface) || fromType == typeof(IConnectionPointContainer);
+            return fromType.IsAssignableFrom(coclass) || fromType == typeof(IConnectionPointContainer);
         }
 
         public override IMessage Invoke(IMessage msg)
@@ -112,6 +141,8 @@ namespace MelvaVanHost
                     provider = Activator.CreateInstance(providerType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                         null, new object[] { GetTransparentProxy() }, null);
                     providers.Add(eventInterface, provider);
+                    lock (live)
+                        live.Add(this);
                 }
                 return provider;
             }
@@ -139,10 +170,10 @@ namespace MelvaVanHost
             throw new NotImplementedException();
         }
 
-        // The source interfaces are those that the coclass interface's event interfaces name.
+        // The source interfaces are those that the coclass's event interfaces name.
         private Type SourceInterface(Guid iid)
         {
-            foreach (Type type in coclassInterface.GetInterfaces())
+            foreach (Type type in coclass.GetInterfaces())
             {
                 var events = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(type, typeof(ComEventInterfaceAttribute));
                 if (events != null && events.SourceInterface.GUID == iid)
@@ -170,6 +201,8 @@ namespace MelvaVanHost
                 made.AddRange(providers.Values);
                 providers.Clear();
             }
+            lock (live)
+                live.Remove(this);
             foreach (object provider in made)
                 ((IDisposable)provider).Dispose();
         }
