@@ -3,7 +3,8 @@
 // table calls with an ADODB.Recordset that holds the member called and its arguments, serves the
 // connection points that the event providers advise, joins onError += / -= to the provider named
 // by the event interface's ComEventInterface attribute (as the CLR does for a COM object), raises
-// onError to every advised sink and, on Release, disposes the providers it made.
+// onError to every advised sink and, on Release (or at process exit or domain unload for those
+// not released), disposes the providers it made.
 namespace MelvaVanHost
 {
     using System;
