@@ -159,6 +159,11 @@ namespace MelvaVan {
     [ComEventInterface(typeof(_IPPPROCEvents), typeof(_IPPPROCEvents_EventProvider))]
     public interface _IPPPROCEvents_Event {
         
+        /// <summary>
+        /// Each add makes a separate connection, so adding one handler twice yields two
+        /// subscriptions. A remove detaches one subscription of an equal handler; an unknown
+        /// handler is ignored.
+        /// </summary>
         event _IPPPROCEvents_onErrorEventHandler onError;
     }
 
