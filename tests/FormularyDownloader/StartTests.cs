@@ -3,7 +3,6 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
-using System.ServiceProcess;
 using System.Threading;
 using TALVEREL.Networking.Services.FormularyDownloader;
 using Xunit;
@@ -42,14 +41,12 @@ namespace FormularyDownloaderTests
             }
             Assert.Equal(ppart + "\\", FormularyDownloaderService.PPartPath);
 
-            MethodInfo onStart = typeof(ServiceBase).GetMethod("OnStart", BindingFlags.NonPublic | BindingFlags.Instance);
-            MethodInfo onStop = typeof(ServiceBase).GetMethod("OnStop", BindingFlags.NonPublic | BindingFlags.Instance);
             // S3 details left from an earlier start would skip the clearing-house lookup.
             foreach (string name in new[] { "formularyFileName", "S3BucketName", "S3PublicKey", "S3PrivateKey" })
                 typeof(FormularyDownloaderService).Assembly.GetType("TALVEREL.Networking.Services.FormularyDownloader.FormularyDownloader")
                     .GetField(name, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, "");
             typeof(Logger).GetField("lastError", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, "");
-            onStart.Invoke(service, new object[] { new string[0] });
+            DownloadSetup.Call(service, "OnStart", new object[] { new string[0] });
             try
             {
                 for (int i = 0; i < 100 && Logger.LastError == ""; i++)
@@ -57,7 +54,7 @@ namespace FormularyDownloaderTests
             }
             finally
             {
-                onStop.Invoke(service, null);
+                DownloadSetup.Call(service, "OnStop");
             }
             string saved = File.ReadAllText(xml);
             Assert.Contains("<RxHub>", saved);
