@@ -636,12 +636,13 @@ namespace TALVEREL.Networking.Services.FormularyDownloader
 
             Stream s = null;
             Stream fileStream = null;
+            ZipFile zFile = null;
             try
             {
                 string basePath = Path.GetFullPath(directory);
                 if (!basePath.EndsWith(Path.DirectorySeparatorChar.ToString()))
                     basePath += Path.DirectorySeparatorChar;
-                ZipFile zFile = new ZipFile(File.OpenRead(directory + file));
+                zFile = new ZipFile(File.OpenRead(directory + file));
                 zFile.UseZip64 = UseZip64.On;
                 foreach (ZipEntry entry in zFile)
                 {
@@ -667,6 +668,11 @@ namespace TALVEREL.Networking.Services.FormularyDownloader
             {
                 Logger.LogError("Error unzipping file " + strFile + " : " + e.ToString());
                 return false;
+            }
+            finally
+            {
+                if (zFile != null)
+                    zFile.Close();
             }
 
         }

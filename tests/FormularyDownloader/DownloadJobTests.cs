@@ -1,7 +1,6 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using TALVEREL.Networking.Services.FormularyDownloader;
 using Xunit;
@@ -38,34 +37,18 @@ namespace FormularyDownloaderTests
             setup.WriteTaskXml("", "");
             object downloader = setup.NewDownloader();
             byte[] zip = DownloadSetup.Zip(DownloadSetup.FileNames);
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            var http = new HttpListener();
-            listener.Stop();
-            http.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            http.Start();
-            string requested = null;
-            var server = new Thread(() =>
-            {
-                HttpListenerContext context = http.GetContext();
-                requested = context.Request.RawUrl;
-                context.Response.OutputStream.Write(zip, 0, zip.Length);
-                context.Response.Close();
-            });
-            server.Start();
+            var requested = new List<string>();
+            string bucket = setup.ServeBucket(zip, 1, requested);
             // An older, longer zip is there from a last run: the download replaces it whole.
             Directory.CreateDirectory(setup.TempPath);
             File.WriteAllBytes(Path.Combine(setup.TempPath, "formularytables.zip"), new byte[zip.Length + 5000]);
 
-            string url = (string)DownloadSetup.Call(downloader, "GetS3Url", "127.0.0.1:" + port, "formularytables.zip");
+            string url = (string)DownloadSetup.Call(downloader, "GetS3Url", bucket, "formularytables.zip");
             bool ok = (bool)DownloadSetup.Call(downloader, "DownloadUrlToFile", url, setup.PPartPath + "tempfrml\\", "formularytables.zip");
-            server.Join(10000);
-            http.Stop();
 
             Assert.True(ok);
-            Assert.StartsWith("/formularytables.zip?AWSAccessKeyId=set&Expires=", requested);
-            Assert.Contains("&Signature=", requested);
+            Assert.StartsWith("/formularytables.zip?AWSAccessKeyId=set&Expires=", requested[0]);
+            Assert.Contains("&Signature=", requested[0]);
             Assert.Equal(zip, File.ReadAllBytes(Path.Combine(setup.TempPath, "formularytables.zip")));
         }
 
@@ -107,6 +90,23 @@ namespace FormularyDownloaderTests
             Assert.Equal(4, ini.Split(new[] { "PrimDbType=DB_CTREE" }, StringSplitOptions.None).Length - 1);
             Assert.Contains("[MRRCOP99]\nPrimDbType=DB_CTREE\nPrimDbCnxStr=" + setup.PPartPath + "\n", ini);
             Assert.Contains("PrimDbCnxStr=" + frml + "\n", ini);
+        }
+
+        [Fact]
+        public void ASecondDownloadInTheSameRunReplacesTheUnzippedZip()
+        {
+            setup.WriteTaskXml("", "");
+            object downloader = setup.NewDownloader();
+            var requested = new List<string>();
+            setup.ServeBucket(DownloadSetup.Zip(DownloadSetup.FileNames), 2, requested);
+
+            Assert.True((bool)DownloadSetup.Call(downloader, "DoDownloadFormularyFile"));
+            Assert.True((bool)DownloadSetup.Call(downloader, "DoDownloadFormularyFile"));
+
+            Assert.Equal(2, requested.Count);
+            Assert.Equal("True", setup.TaskSetting("RxHub/FilesCopied"));
+            foreach (string file in DownloadSetup.FileNames)
+                Assert.Equal("table " + file, File.ReadAllText(Path.Combine(setup.Dir, file)));
         }
 
         [Fact]

@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using ICSharpCode.SharpZipLib.Zip;
 using TALVEREL.Networking.Services.FormularyDownloader;
 
@@ -18,6 +22,7 @@ namespace FormularyDownloaderTests
         public readonly string Dir;
         public readonly string PPartPath;
         public readonly string TempPath;
+        HttpListener http;
 
         public DownloadSetup()
         {
@@ -73,6 +78,34 @@ namespace FormularyDownloaderTests
             return stream.ToArray();
         }
 
+        // An S3 stand-in on a free loopback port, set as the downloader's bucket and returned: it answers
+        // the next `count` GETs with body, noting each URL in requested before it answers. Dispose stops it.
+        public string ServeBucket(byte[] body, int count, List<string> requested)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            http = new HttpListener();
+            http.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            http.Start();
+            string bucket = "127.0.0.1:" + port;
+            downloaderType.GetField("S3BucketName", All).SetValue(null, bucket);
+            var server = new Thread(() =>
+            {
+                for (int i = 0; i < count; i++)
+                {
+                    HttpListenerContext context = http.GetContext();
+                    requested.Add(context.Request.RawUrl);
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
+                }
+            });
+            server.IsBackground = true;
+            server.Start();
+            return bucket;
+        }
+
         public object NewDownloader()
         {
             return downloaderType.GetMethod("GetFormularyDownloader").Invoke(null, null);
@@ -94,6 +127,8 @@ namespace FormularyDownloaderTests
 
         public void Dispose()
         {
+            if (http != null)
+                http.Stop();
             try { Directory.Delete(Dir, true); } catch { }
         }
     }
