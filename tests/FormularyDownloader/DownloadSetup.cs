@@ -78,14 +78,20 @@ namespace FormularyDownloaderTests
             return stream.ToArray();
         }
 
-        // An S3 stand-in on a free loopback port, set as the downloader's bucket and returned: it answers
-        // the next `count` GETs with body, noting each URL in requested before it answers. Dispose stops it.
-        public string ServeBucket(byte[] body, int count, List<string> requested)
+        public static int FreeLoopbackPort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
+            return port;
+        }
+
+        // An S3 stand-in on a free loopback port, set as the downloader's bucket and returned: it answers
+        // the next `count` GETs with body, noting each URL in requested before it answers. Dispose stops it.
+        public string ServeBucket(byte[] body, int count, List<string> requested)
+        {
+            int port = FreeLoopbackPort();
             http = new HttpListener();
             http.Prefixes.Add("http://127.0.0.1:" + port + "/");
             http.Start();

@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using TALVEREL.Networking.Services.FormularyDownloader;
@@ -20,10 +18,7 @@ namespace FormularyDownloaderTests
             Directory.CreateDirectory(ppart);
             string net = Path.Combine(ppart, "networkingConfig.ini");
             // A port nobody listens on, so the clearing-house lookup falls back.
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int port = DownloadSetup.FreeLoopbackPort();
             File.WriteAllText(net, File.ReadAllText(Path.Combine(exeDir, "networkingConfig.ini")).Replace("PPNetworking=8090", "PPNetworking=" + port));
             string xml = Path.Combine(ppart, "ePrescriptionTaskConfig.xml");
             File.WriteAllText(xml, "<Tasks><Task><Name>FormularyUpdate</Name><Parameters><LastUpdateDate>12/01/2026</LastUpdateDate></Parameters></Task></Tasks>");
