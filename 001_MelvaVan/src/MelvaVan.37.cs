@@ -8,11 +8,11 @@ namespace MelvaVan
     
     
     /// <summary>
-    /// Shares its Guid with dpMainClass, so the interface can be instantiated with new and yields
+    /// Shares its Guid with its default interface IdpMain; the interface can be instantiated with new and yields
     /// the coclass through the CoClass attribute.
     /// </summary>
     [TypeLibType(((short)(2)))]
-    [Guid("5C984500-DA8D-4F8D-9892-437E020B5848")]
+    [Guid("195C1F08-5C3D-4666-BF0D-8CACE43A0FD8")]
     [CoClass(typeof(dpMainClass))]
     public interface dpMain : IdpMain {
     }
