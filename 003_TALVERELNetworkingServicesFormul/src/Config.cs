@@ -5,6 +5,7 @@ namespace TALVEREL.Networking.Services.FormularyDownloader
     using System.Text;
     using TALVEREL.Networking;
     using System.Xml;
+    using System.Globalization;
     using TALVEREL.Unmanaged.Prototypes;
     public static class Config
     {
@@ -33,9 +34,9 @@ namespace TALVEREL.Networking.Services.FormularyDownloader
 
         public static void SetLastDownloadDate(DateTime date)
         {
-            // Written as MM/dd/yyyy. The readers below use DateTime.Parse with the current
+            // Written as MM/dd/yyyy. The readers below use DateTime.Parse with the invariant
             // culture.
-            Config.SetXMLSetting("Parameters/LastUpdateDate", date.ToString("MM/dd/yyyy"));
+            Config.SetXMLSetting("Parameters/LastUpdateDate", date.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
         }
 
         public static void SetFilesCopied(string value)
@@ -218,7 +219,7 @@ namespace TALVEREL.Networking.Services.FormularyDownloader
             try
             {
                 // True only when the stored text parses as a date; an empty node gives false.
-                DateTime.Parse(startDate);
+                DateTime.Parse(startDate, CultureInfo.InvariantCulture);
                 return true;
             }
             catch
@@ -232,7 +233,7 @@ namespace TALVEREL.Networking.Services.FormularyDownloader
            string startDate = GetXMLSetting("Parameters/LastUpdateDate").Trim(TRIM_CHARS);
            try
            {
-               DateTime date = DateTime.Parse(startDate);
+               DateTime date = DateTime.Parse(startDate, CultureInfo.InvariantCulture);
                return date;
            }
            catch

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using TALVEREL.Networking.Services.FormularyDownloader;
 using Xunit;
 
@@ -47,6 +49,24 @@ namespace FormularyDownloaderTests
 
             setup.WriteTaskXml(DateTime.Today.AddDays(-15).ToString("MM/dd/yyyy"), "Error", otherDay);
             Assert.False((bool)DownloadSetup.Call(downloader, "ShouldPerformFormularyDownload"));
+        }
+
+        [Fact]
+        public void LastUpdateDateStaysMonthFirstOnADayFirstCulture()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                setup.WriteTaskXml("", "True");
+                Config.SetLastDownloadDate(new DateTime(2026, 11, 30));
+                Assert.Equal("11/30/2026", setup.TaskSetting("Parameters/LastUpdateDate"));
+                Assert.Equal(new DateTime(2026, 11, 30), Config.GetLastDownloadDate());
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]
