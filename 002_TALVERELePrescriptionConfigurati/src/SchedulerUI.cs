@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Xml;
 using System.Xml.XPath;
+using System.Globalization;
 
 namespace TALVEREL.ePrescriptionConfiguration
 {
@@ -928,7 +929,7 @@ namespace TALVEREL.ePrescriptionConfiguration
                     // Dates use the pattern M/dd/yyyy: the month has no leading zero and the day
                     // always has two digits. UpdateStartEndDates writes the same pattern, so
                     // stored dates stay in one format.
-                    AddSchedule("<Schedule><StartDate>" + System.DateTime.Now.ToString("M/dd/yyyy") + "</StartDate><EndDate>" + System.DateTime.Now.ToString("M/dd/yyyy") + "</EndDate></Schedule>");
+                    AddSchedule("<Schedule><StartDate>" + System.DateTime.Now.ToString("M/dd/yyyy", CultureInfo.InvariantCulture) + "</StartDate><EndDate>" + System.DateTime.Now.ToString("M/dd/yyyy", CultureInfo.InvariantCulture) + "</EndDate></Schedule>");
                 }
                 // The last remaining schedule cannot be removed.
                 if(alSchedules.Count == 1)
@@ -1321,7 +1322,7 @@ namespace TALVEREL.ePrescriptionConfiguration
                     cNode = cXMLDoc.CreateElement("StartDate");
                     cXMLDoc.FirstChild.AppendChild(cNode);
                 }
-                cNode.InnerText = this.dtpStartDate.Value.ToString("M/dd/yyyy");
+                cNode.InnerText = this.dtpStartDate.Value.ToString("M/dd/yyyy", CultureInfo.InvariantCulture);
             }
 
             // An unchecked end date leaves no EndDate element, which is how an open-ended schedule
@@ -1334,7 +1335,7 @@ namespace TALVEREL.ePrescriptionConfiguration
                     cNode = cXMLDoc.CreateElement("EndDate");
                     cXMLDoc.FirstChild.AppendChild(cNode);
                 }
-                cNode.InnerText = this.dtpEndDate.Value.ToString("M/dd/yyyy");
+                cNode.InnerText = this.dtpEndDate.Value.ToString("M/dd/yyyy", CultureInfo.InvariantCulture);
             }
 
         }
@@ -1667,13 +1668,13 @@ namespace TALVEREL.ePrescriptionConfiguration
             cNode = cXMLDoc.FirstChild.SelectSingleNode("StartDate");
             if(cNode != null)
             {
-                this.dtpStartDate.Value = DateTime.Parse(cNode.InnerText);
+                this.dtpStartDate.Value = DateTime.Parse(cNode.InnerText, CultureInfo.InvariantCulture);
             }
 
             cNode = cXMLDoc.FirstChild.SelectSingleNode("EndDate");
             if(cNode != null)
             {
-                this.dtpEndDate.Value = DateTime.Parse(cNode.InnerText);
+                this.dtpEndDate.Value = DateTime.Parse(cNode.InnerText, CultureInfo.InvariantCulture);
                 // Checked is set after the Value, so the end date counts as set only when an
                 // EndDate element exists.
                 this.dtpEndDate.Checked = true;

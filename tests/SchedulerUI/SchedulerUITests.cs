@@ -1,6 +1,8 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using TALVEREL.ePrescriptionConfiguration;
@@ -125,6 +127,24 @@ namespace Tests.SchedulerUITests
             Get<NumericUpDown>("nudPeriodicallyInterval").Value = 7;
             Assert.Equal("7", Value(1, "Periodically/Interval"));
             Assert.Equal("Every 7 Minutes, starting 1/05/2024", Value(1, "Description"));
+        }
+
+        [Fact]
+        public void Dates_stay_month_first_on_a_day_first_culture()
+        {
+            CultureInfo cCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Show(Periodic);
+                Assert.Equal(new DateTime(2024, 1, 5), Get<DateTimePicker>("dtpStartDate").Value.Date);
+                Get<DateTimePicker>("dtpStartDate").Value = new DateTime(2024, 2, 13);
+                Assert.Equal("2/13/2024", Value(0, "StartDate"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cCulture;
+            }
         }
 
         [Fact]
