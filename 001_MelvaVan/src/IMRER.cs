@@ -4,6 +4,10 @@ namespace MelvaVan
 
     using System.Runtime.InteropServices;
 
+    /// <summary>
+    /// The IID is the Guid its coclass interface MRER carries, shared as dpMain shares IdpMain's.
+    /// </summary>
+    [ComImport, Guid("BB450ECA-0E16-445F-B6D2-A55A48D8E692"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMRER
     {
 
