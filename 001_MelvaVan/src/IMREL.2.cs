@@ -4,6 +4,7 @@ namespace MelvaVan
 
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("EBD8D2D9-5DD4-49A8-AD8F-9DBE22FC252B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMREL
     {
 

@@ -4,6 +4,7 @@ namespace MelvaVan
 
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("C7BEE021-3105-4F0B-AFCC-739BD8D4D9AD"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMREN
     {
 
