@@ -2704,16 +2704,21 @@ namespace TALVEREL.ePrescriptionConfiguration
 
         /// <summary>
         /// Runs when the control loses focus. It clamps typed text into the range, because the text
-        /// can hold a value that Value has not accepted yet. Text that is not an integer throws out
-        /// of this handler.
+        /// can hold a value that Value has not accepted yet. Text that is not a number, such as an
+        /// emptied box, leaves Value as it is.
         /// </summary>
         private void NumericUpDownChange(object sender, System.EventArgs e)
         {
-		    if(Convert.ToInt32(((NumericUpDown)sender).Text) > ((NumericUpDown)sender).Maximum)
+            decimal nValue;
+            if(!decimal.TryParse(((NumericUpDown)sender).Text, out nValue))
+            {
+                nValue = ((NumericUpDown)sender).Value;
+            }
+		    if(nValue > ((NumericUpDown)sender).Maximum)
             {
                  ((NumericUpDown)sender).Value = ((NumericUpDown)sender).Maximum;
             }
-		    else if(Convert.ToInt32(((NumericUpDown)sender).Text) < ((NumericUpDown)sender).Minimum)
+		    else if(nValue < ((NumericUpDown)sender).Minimum)
             {
                 ((NumericUpDown)sender).Value = ((NumericUpDown)sender).Minimum;
             }

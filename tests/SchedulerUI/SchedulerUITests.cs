@@ -228,6 +228,27 @@ namespace Tests.SchedulerUITests
             Assert.False(cRemove.Enabled);
         }
 
+        // A user clears the box, or types past its range, and tabs on.
+        [Fact]
+        public void Leaving_a_cleared_or_overlong_numeric_box_keeps_or_bounds_its_value()
+        {
+            Show(Daily);
+            NumericUpDown cDays = Get<NumericUpDown>("nudDailyDays");
+            TextBox cDaysText = cDays.Controls.OfType<TextBox>().First();
+
+            cDays.Focus();
+            cDaysText.Text = "";
+            Get<DateTimePicker>("dtpDailyTime").Focus();
+            Assert.Equal(3m, cDays.Value);
+            Assert.Equal("3", Value(0, "Daily/Days"));
+
+            cDays.Focus();
+            cDaysText.Text = "99999999999";
+            Get<DateTimePicker>("dtpDailyTime").Focus();
+            Assert.Equal(cDays.Maximum, cDays.Value);
+            Assert.Equal(cDays.Maximum.ToString(), Value(0, "Daily/Days"));
+        }
+
         [Fact]
         public void Configuration_disables_removes_bounds_and_defaults()
         {
