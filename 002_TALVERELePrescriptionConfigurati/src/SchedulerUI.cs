@@ -1089,7 +1089,7 @@ namespace TALVEREL.ePrescriptionConfiguration
         /// <summary>
         /// Replaces all schedules with the &lt;Schedule&gt; children of a &lt;Schedules&gt; root
         /// and then rebuilds the screen. The list is cleared before parsing, so input that does not
-        /// parse leaves no schedules in the list.
+        /// parse leaves no schedules in the list or the combo.
         /// </summary>
         public int AddSchedules(string strSchedules)
         {
@@ -1116,6 +1116,8 @@ namespace TALVEREL.ePrescriptionConfiguration
             }
             catch
             {
+                // The combo is rebuilt from the list that is left, so the two still match.
+                LoadSchedules();
             }
             return alSchedules.Count;
         }

@@ -228,6 +228,24 @@ namespace Tests.SchedulerUITests
             Assert.False(cRemove.Enabled);
         }
 
+        [Fact]
+        public void Text_that_does_not_parse_leaves_the_combo_in_step_with_the_list()
+        {
+            Show(Daily, Weekly);
+            ComboBox cSchedules = Get<ComboBox>("cmbSchedules");
+
+            ui.AddSchedules("<Schedules><Schedule>");
+            Assert.Equal("<Schedules></Schedules>", ui.GetSchedules());
+            Assert.Equal(0, cSchedules.Items.Count);
+            Get<NumericUpDown>("nudDailyDays").Value = 5;
+            Assert.Equal("<Schedules></Schedules>", ui.GetSchedules());
+
+            Get<Button>("btnAdd").PerformClick();
+            Assert.Equal(1, cSchedules.Items.Count);
+            Assert.Equal(0, cSchedules.SelectedIndex);
+            Assert.NotNull(Schedule(0).SelectSingleNode("Periodically"));
+        }
+
         // A user clears the box, or types past its range, and tabs on.
         [Fact]
         public void Leaving_a_cleared_or_overlong_numeric_box_keeps_or_bounds_its_value()
