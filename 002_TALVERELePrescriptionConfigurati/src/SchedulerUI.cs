@@ -1089,7 +1089,7 @@ namespace TALVEREL.ePrescriptionConfiguration
         /// <summary>
         /// Replaces all schedules with the &lt;Schedule&gt; children of a &lt;Schedules&gt; root
         /// and then rebuilds the screen. The list is cleared before parsing, so input that does not
-        /// parse leaves no schedules in the list.
+        /// parse leaves no schedules in the list or the combo.
         /// </summary>
         public int AddSchedules(string strSchedules)
         {
@@ -1116,6 +1116,8 @@ namespace TALVEREL.ePrescriptionConfiguration
             }
             catch
             {
+                // The combo is rebuilt from the list that is left, so the two still match.
+                LoadSchedules();
             }
             return alSchedules.Count;
         }
@@ -2704,16 +2706,21 @@ namespace TALVEREL.ePrescriptionConfiguration
 
         /// <summary>
         /// Runs when the control loses focus. It clamps typed text into the range, because the text
-        /// can hold a value that Value has not accepted yet. Text that is not an integer throws out
-        /// of this handler.
+        /// can hold a value that Value has not accepted yet. Text that is not a number, such as an
+        /// emptied box, leaves Value as it is.
         /// </summary>
         private void NumericUpDownChange(object sender, System.EventArgs e)
         {
-		    if(Convert.ToInt32(((NumericUpDown)sender).Text) > ((NumericUpDown)sender).Maximum)
+            decimal nValue;
+            if(!decimal.TryParse(((NumericUpDown)sender).Text, out nValue))
+            {
+                nValue = ((NumericUpDown)sender).Value;
+            }
+		    if(nValue > ((NumericUpDown)sender).Maximum)
             {
                  ((NumericUpDown)sender).Value = ((NumericUpDown)sender).Maximum;
             }
-		    else if(Convert.ToInt32(((NumericUpDown)sender).Text) < ((NumericUpDown)sender).Minimum)
+		    else if(nValue < ((NumericUpDown)sender).Minimum)
             {
                 ((NumericUpDown)sender).Value = ((NumericUpDown)sender).Minimum;
             }

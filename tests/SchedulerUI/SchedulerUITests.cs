@@ -229,6 +229,45 @@ namespace Tests.SchedulerUITests
         }
 
         [Fact]
+        public void Text_that_does_not_parse_leaves_the_combo_in_step_with_the_list()
+        {
+            Show(Daily, Weekly);
+            ComboBox cSchedules = Get<ComboBox>("cmbSchedules");
+
+            ui.AddSchedules("<Schedules><Schedule>");
+            Assert.Equal("<Schedules></Schedules>", ui.GetSchedules());
+            Assert.Equal(0, cSchedules.Items.Count);
+            Get<NumericUpDown>("nudDailyDays").Value = 5;
+            Assert.Equal("<Schedules></Schedules>", ui.GetSchedules());
+
+            Get<Button>("btnAdd").PerformClick();
+            Assert.Equal(1, cSchedules.Items.Count);
+            Assert.Equal(0, cSchedules.SelectedIndex);
+            Assert.NotNull(Schedule(0).SelectSingleNode("Periodically"));
+        }
+
+        // A user clears the box, or types past its range, and tabs on.
+        [Fact]
+        public void Leaving_a_cleared_or_overlong_numeric_box_keeps_or_bounds_its_value()
+        {
+            Show(Daily);
+            NumericUpDown cDays = Get<NumericUpDown>("nudDailyDays");
+            TextBox cDaysText = cDays.Controls.OfType<TextBox>().First();
+
+            cDays.Focus();
+            cDaysText.Text = "";
+            Get<DateTimePicker>("dtpDailyTime").Focus();
+            Assert.Equal(3m, cDays.Value);
+            Assert.Equal("3", Value(0, "Daily/Days"));
+
+            cDays.Focus();
+            cDaysText.Text = "99999999999";
+            Get<DateTimePicker>("dtpDailyTime").Focus();
+            Assert.Equal(cDays.Maximum, cDays.Value);
+            Assert.Equal(cDays.Maximum.ToString(), Value(0, "Daily/Days"));
+        }
+
+        [Fact]
         public void Configuration_disables_removes_bounds_and_defaults()
         {
             Show(Periodic);
