@@ -36,8 +36,8 @@ namespace TALVEREL.ePrescriptionConfiguration
         private bool bUpdate;
         /// <summary>
         /// False until the first load or configuration pass has finished. LoadConfiguration applies
-        /// a tab's Default attribute only while this is false, so a later pass does not jump away
-        /// from the tab the user is on.
+        /// the Default attributes of tabs and their controls only while this is false, so a later
+        /// pass neither jumps away from the tab the user is on nor resets a value shown or chosen.
         /// </summary>
         private bool bInitialized;
         /// <summary>
@@ -943,7 +943,9 @@ namespace TALVEREL.ePrescriptionConfiguration
 
                 // Kept in its own try block so that a failure here still lets LoadSchedules run.
                 // Setting this index fires the units handler, which sets the interval range and
-                // re-applies the configuration.
+                // re-applies the configuration. That pass runs with bInitialized false, so the
+                // Default attributes come back over the resets above; the schedules load after it.
+                bInitialized = false;
                 try
                 {
                     cmbPeriodicallyIntervalUnits.SelectedIndex = 0;
@@ -951,6 +953,7 @@ namespace TALVEREL.ePrescriptionConfiguration
                 catch
                 {
                 }
+                bInitialized = true;
                 LoadSchedules();
             }
             catch
@@ -1688,7 +1691,7 @@ namespace TALVEREL.ePrescriptionConfiguration
         /// <summary>
         /// Reading this property before any configuration has been set throws, because
         /// DocumentElement is null. Setting it reloads the configuration with bInitialized false,
-        /// so the Default attributes for tabs apply.
+        /// so the Default attributes for tabs and their controls apply.
         /// </summary>
         public string Configuration
         {
@@ -1890,7 +1893,7 @@ namespace TALVEREL.ePrescriptionConfiguration
                                         }
                                         try
                                         {
-                                            if(cNode.Attributes.GetNamedItem("Default").InnerText != "")
+                                            if(!bInitialized && cNode.Attributes.GetNamedItem("Default").InnerText != "")
                                             {
                                                 // Default is applied by control type. Numbers must
                                                 // be non-negative integers. Combo defaults pick an

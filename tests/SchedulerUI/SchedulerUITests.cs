@@ -257,6 +257,27 @@ namespace Tests.SchedulerUITests
         }
 
         [Fact]
+        public void Configured_defaults_fill_a_new_kind_but_undo_no_loaded_or_picked_value()
+        {
+            ui.Configuration = "<Configuration><Periodically><Interval Default=\"10\"/><IntervalUnits Default=\"Minutes\"/></Periodically></Configuration>";
+            Show(Daily, Periodic, "<Schedule><Periodically><Interval>3</Interval><IntervalUnits>Hours</IntervalUnits></Periodically><StartDate>1/05/2024</StartDate></Schedule>");
+
+            Get<TabControl>("tabPeriod").SelectedTab = Get<TabPage>("tpcPeriodically");
+            Assert.Equal("Every 10 Minutes, starting 1/05/2024", Value(0, "Description"));
+
+            Get<ComboBox>("cmbSchedules").SelectedIndex = 2;
+            Assert.Equal(3m, Get<NumericUpDown>("nudPeriodicallyInterval").Value);
+            Assert.Equal("Hours", Get<ComboBox>("cmbPeriodicallyIntervalUnits").Text);
+            Get<DateTimePicker>("dtpStartDate").Value = new DateTime(2024, 2, 1);
+            Assert.Equal("Every 3 Hours, starting 2/01/2024", Value(2, "Description"));
+
+            Get<ComboBox>("cmbSchedules").SelectedIndex = 1;
+            Assert.Equal(15m, Get<NumericUpDown>("nudPeriodicallyInterval").Value);
+            Pick("cmbPeriodicallyIntervalUnits", 2);
+            Assert.Equal("Every 15 Hours, starting 1/05/2024", Value(1, "Description"));
+        }
+
+        [Fact]
         public void Descriptions_give_the_schedule_in_words()
         {
             XmlDocument cXML = new XmlDocument();
