@@ -1691,7 +1691,8 @@ namespace TALVEREL.ePrescriptionConfiguration
         /// <summary>
         /// Reading this property before any configuration has been set throws, because
         /// DocumentElement is null. Setting it reloads the configuration with bInitialized false,
-        /// so the Default attributes for tabs and their controls apply.
+        /// so the Default attributes for tabs and their controls apply. The selected schedule is
+        /// then shown again over them.
         /// </summary>
         public string Configuration
         {
@@ -1705,6 +1706,7 @@ namespace TALVEREL.ePrescriptionConfiguration
                 xmlConfig.LoadXml(value);
                 LoadConfiguration();
                 bInitialized = true;
+                UpdateScreen();
             }
         }
 

@@ -278,6 +278,18 @@ namespace Tests.SchedulerUITests
         }
 
         [Fact]
+        public void Configuration_set_while_a_schedule_is_shown_keeps_it()
+        {
+            Show(Daily, Weekly);
+            ui.Configuration = "<Configuration><Daily><Days Default=\"4\"/></Daily><Weekly Default=\"true\"/></Configuration>";
+            Assert.Equal("tpcDaily", Tab());
+            Assert.Equal(3m, Get<NumericUpDown>("nudDailyDays").Value);
+
+            Get<DateTimePicker>("dtpStartDate").Value = new DateTime(2024, 2, 1);
+            Assert.Equal("At " + At(9, 0) + " every 3 days, starting 2/01/2024", Value(0, "Description"));
+        }
+
+        [Fact]
         public void Descriptions_give_the_schedule_in_words()
         {
             XmlDocument cXML = new XmlDocument();
