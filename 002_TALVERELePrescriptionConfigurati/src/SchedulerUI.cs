@@ -1811,7 +1811,8 @@ namespace TALVEREL.ePrescriptionConfiguration
             }
 
 
-            foreach(TabPage cTabPage in this.tabPeriod.TabPages)
+            // A copy is walked, as a disabled tab is removed from TabPages at the end of its turn.
+            foreach(TabPage cTabPage in new ArrayList(this.tabPeriod.TabPages))
             {
                 try
                 {

@@ -290,6 +290,17 @@ namespace Tests.SchedulerUITests
         }
 
         [Fact]
+        public void Configuration_takes_out_two_disabled_tabs_side_by_side()
+        {
+            Show(Periodic);
+            string strLoaded = ui.GetSchedules();
+            ui.Configuration = "<Configuration><Daily Enabled=\"false\"/><Weekly Enabled=\"false\"/></Configuration>";
+
+            Assert.Equal(new[] { "tpcPeriodically", "tpcMonthly" }, Get<TabControl>("tabPeriod").TabPages.Cast<TabPage>().Select(o => o.Name));
+            Assert.Equal(strLoaded, ui.GetSchedules());
+        }
+
+        [Fact]
         public void Descriptions_give_the_schedule_in_words()
         {
             XmlDocument cXML = new XmlDocument();
