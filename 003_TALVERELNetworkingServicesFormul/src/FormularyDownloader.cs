@@ -522,12 +522,20 @@ namespace TALVEREL.Networking.Services.FormularyDownloader
             if (!CTreeFilesExist(tempPath))
                 return false;
 
-            List<FileStream> fileLocks;
-            if (!GetCTreeFileLocks(out fileLocks))
-                return false;
+            List<FileStream> fileLocks = null;
+            try
+            {
+                if (!GetCTreeFileLocks(out fileLocks))
+                    return false;
 
-            if (!MoveFiles(tempPath, fileLocks))
-                return false;
+                if (!MoveFiles(tempPath, fileLocks))
+                    return false;
+            }
+            finally
+            {
+                foreach (FileStream fileLock in fileLocks)
+                    fileLock.Close();
+            }
 
             return true;
         }

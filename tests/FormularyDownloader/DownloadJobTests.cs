@@ -93,6 +93,29 @@ namespace FormularyDownloaderTests
         }
 
         [Fact]
+        public void AMoveThatFailsOnAHeldTableLeavesTheTablesFree()
+        {
+            setup.WriteTaskXml("01/01/2026", "Move");
+            object downloader = setup.NewDownloader();
+            foreach (string file in DownloadSetup.FileNames)
+            {
+                File.WriteAllText(Path.Combine(setup.TempPath, file), "new " + file);
+                File.WriteAllText(Path.Combine(setup.Dir, file), "old " + file);
+            }
+
+            // Another process holds a table from the last run: this move fails, and leaves the tables free
+            // for the restarted servers, which open them alone, and for the next try.
+            using (File.Open(Path.Combine(setup.Dir, "MRRCOP99.dat"), FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                Assert.False((bool)DownloadSetup.Call(downloader, "DoMoveFiles"));
+            File.Open(Path.Combine(setup.Dir, "MRFRML99.dat"), FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
+            Assert.True((bool)DownloadSetup.Call(downloader, "DoMoveFiles"));
+
+            foreach (string file in DownloadSetup.FileNames)
+                Assert.Equal("new " + file, File.ReadAllText(Path.Combine(setup.Dir, file)));
+            Assert.Equal("True", setup.TaskSetting("RxHub/FilesCopied"));
+        }
+
+        [Fact]
         public void ASecondDownloadInTheSameRunReplacesTheUnzippedZip()
         {
             setup.WriteTaskXml("", "");
