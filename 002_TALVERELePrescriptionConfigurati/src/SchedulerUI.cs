@@ -1790,11 +1790,11 @@ namespace TALVEREL.ePrescriptionConfiguration
                                 {
                                     if(cCtl.GetType() == typeof(System.Windows.Forms.RadioButton))
                                     {
-                                        ((System.Windows.Forms.RadioButton)cCtl).Checked = cSource.Attributes.GetNamedItem("Enabled").InnerText.ToUpper() == "TRUE";
+                                        ((System.Windows.Forms.RadioButton)cCtl).Checked = cSource.Attributes.GetNamedItem("Checked").InnerText.ToUpper() == "TRUE";
                                     }
                                     else if(cCtl.GetType() == typeof(System.Windows.Forms.CheckBox))
                                     {
-                                        ((System.Windows.Forms.CheckBox)cCtl).Checked = cSource.Attributes.GetNamedItem("Enabled").InnerText.ToUpper() == "TRUE";
+                                        ((System.Windows.Forms.CheckBox)cCtl).Checked = cSource.Attributes.GetNamedItem("Checked").InnerText.ToUpper() == "TRUE";
                                     }
                                 }
                             }
